@@ -25,8 +25,8 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
         /// These static connections are shared by every caller, so one caller closing one closes it
         /// for all.
         /// </summary>
-        public static MySqlConnection conn = new MySqlConnection("Server=203.0.113.10;Database=quadatix_crm;User ID=root;Password=<db-password>;Allow User Variables=true;");
-        public static MySqlConnection portalcommons_conn = new MySqlConnection("Server = 203.0.113.10; Database = quadatix_portalcommons; User ID = root; Password = <db-password>; Allow User Variables = true;");
-        public static MySqlConnection portalcommons_conn2 = new MySqlConnection("Server = 203.0.113.10; Database = quadatix_portalcommons; User ID = root; Password = <db-password>; Allow User Variables = true;");
+        public static MySqlConnection conn = new MySqlConnection("Server=" + Properties.Settings.Default.db_server + ";Database=quadatix_crm;User ID=root;Password=<db-password>;Allow User Variables=true;");
+        public static MySqlConnection portalcommons_conn = new MySqlConnection("Server = " + Properties.Settings.Default.db_server + "; Database = quadatix_portalcommons; User ID = root; Password = <db-password>; Allow User Variables = true;");
+        public static MySqlConnection portalcommons_conn2 = new MySqlConnection("Server = " + Properties.Settings.Default.db_server + "; Database = quadatix_portalcommons; User ID = root; Password = <db-password>; Allow User Variables = true;");
     }
 }

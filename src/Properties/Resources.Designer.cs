@@ -350,6 +350,26 @@ namespace Ext_Partenrs_TopNav_Demo.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
+        internal static System.Drawing.Bitmap icons8_check_30 {
+            get {
+                object obj = ResourceManager.GetObject("icons8-check-30", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap icons8_check_30_3_ {
+            get {
+                object obj = ResourceManager.GetObject("icons8-check-30(3)", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
         internal static System.Drawing.Bitmap icons8_check_file_28 {
             get {
                 object obj = ResourceManager.GetObject("icons8-check-file-28", resourceCulture);
@@ -513,6 +533,16 @@ namespace Ext_Partenrs_TopNav_Demo.Properties {
         internal static System.Drawing.Bitmap icons8_copy_16 {
             get {
                 object obj = ResourceManager.GetObject("icons8-copy-16", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized resource of type System.Drawing.Bitmap.
+        /// </summary>
+        internal static System.Drawing.Bitmap icons8_copy_22_1_ {
+            get {
+                object obj = ResourceManager.GetObject("icons8-copy-22(1)", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace Ext_Partenrs_TopNav_Demo.Tests
+{
+    /// <summary>
+    /// One UI thread with a message loop for every test, as the program has; message boxes that
+    /// the code under test opens are read and closed, so they can be checked.
+    /// </summary>
+    public static class Ui
+    {
+        static readonly Form host = StartHost();
+
+        // The UI thread touches no static of this class, which is still being initialised.
+        static Form StartHost()
+        {
+            Form form = null;
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                form = new Form();
+                var handle = form.Handle;
+                ready.Set();
+                Application.Run();
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            return form;
+        }
+
+        public static T Run<T>(Func<T> f)
+        {
+            try { return (T)host.Invoke(f); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        public static void Run(Action a) => Run(() => { a(); return 0; });
+
+        /// <summary>Runs a on this thread and returns the text of each message box shown meanwhile.</summary>
+        public static List<string> Messages(Action a)
+        {
+            var texts = new List<string>();
+            var done = false;
+            var closer = new Thread(() =>
+            {
+                while (!Volatile.Read(ref done))
+                {
+                    Thread.Sleep(100);
+                    try { host.BeginInvoke(new Action(() => CloseMessageBoxes(texts))); } catch { }
+                }
+            }) { IsBackground = true };
+            closer.Start();
+            try { a(); }
+            finally { Volatile.Write(ref done, true); closer.Join(); }
+            return texts;
+        }
+
+        static void CloseMessageBoxes(List<string> texts)
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
+                texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f.Close();
+            }
+        }
+
+        /// <summary>Waits on the test thread until the condition, checked on the UI thread, holds.</summary>
+        public static bool WaitFor(Func<bool> condition, int ms = 15000)
+        {
+            var end = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < end)
+            {
+                if (Run(condition)) return true;
+                Thread.Sleep(100);
+            }
+            return false;
+        }
+
+        public static T Field<T>(object o, string name) =>
+            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
+
+        public static void Call(object o, string method, params object[] args) =>
+            o.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(o, args);
+    }
+}
