@@ -29,6 +29,7 @@ namespace Ext_Partenrs_TopNav_Demo
         private void InitializeComponent()
         {
             this.topPanel = new System.Windows.Forms.FlowLayoutPanel();
+            this.neaAitisi_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.dentro_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.enimerwseis_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.contentPanel = new System.Windows.Forms.Panel();
@@ -38,6 +39,7 @@ namespace Ext_Partenrs_TopNav_Demo
             // topPanel
             // 
             this.topPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(30)))), ((int)(((byte)(44)))));
+            this.topPanel.Controls.Add(this.neaAitisi_Button);
             this.topPanel.Controls.Add(this.dentro_Button);
             this.topPanel.Controls.Add(this.enimerwseis_Button);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -46,6 +48,25 @@ namespace Ext_Partenrs_TopNav_Demo
             this.topPanel.Padding = new System.Windows.Forms.Padding(10, 8, 10, 8);
             this.topPanel.Size = new System.Drawing.Size(1366, 58);
             this.topPanel.TabIndex = 0;
+            // 
+            // neaAitisi_Button
+            // 
+            this.neaAitisi_Button.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(30)))), ((int)(((byte)(44)))));
+            this.neaAitisi_Button.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(30)))), ((int)(((byte)(44)))));
+            this.neaAitisi_Button.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(61)))), ((int)(((byte)(77)))));
+            this.neaAitisi_Button.BorderRadius = 5;
+            this.neaAitisi_Button.BorderSize = 1;
+            this.neaAitisi_Button.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.neaAitisi_Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.neaAitisi_Button.Font = new System.Drawing.Font("Segoe UI", 11F);
+            this.neaAitisi_Button.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.neaAitisi_Button.Name = "neaAitisi_Button";
+            this.neaAitisi_Button.Size = new System.Drawing.Size(150, 40);
+            this.neaAitisi_Button.TabIndex = 1;
+            this.neaAitisi_Button.Text = "Νέα Αίτηση";
+            this.neaAitisi_Button.TextColor = System.Drawing.Color.WhiteSmoke;
+            this.neaAitisi_Button.UseVisualStyleBackColor = false;
+            this.neaAitisi_Button.Click += new System.EventHandler(this.neaAitisi_Button_Click);
             // 
             // dentro_Button
             // 
@@ -115,6 +136,7 @@ namespace Ext_Partenrs_TopNav_Demo
         #endregion
 
         private System.Windows.Forms.FlowLayoutPanel topPanel;
+        private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton neaAitisi_Button;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton dentro_Button;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton enimerwseis_Button;
         private System.Windows.Forms.Panel contentPanel;

@@ -5,6 +5,7 @@ using Ext_Partenrs_TopNav_Demo.Classes;
 using Ext_Partenrs_TopNav_Demo.Classes.Models;
 using Ext_Partenrs_TopNav_Demo.Properties;
 using Ext_Partenrs_TopNav_Demo.UserControls.Dentro;
+using Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection;
 using Syncfusion.Windows.Forms.Tools;
 
 namespace Ext_Partenrs_TopNav_Demo
@@ -19,6 +20,7 @@ namespace Ext_Partenrs_TopNav_Demo
         CheckBoxAdv rememberme;
         List<ListaParoxwn> listaParoxwn = new List<ListaParoxwn>();
         BackgroundUpdateChecker updateChecker;
+        string aitiseisbtnname;
 
         public form1(UserModel _model, AutoComplete _autoComplete, CheckBoxAdv _rememberme)
         {
@@ -26,6 +28,9 @@ namespace Ext_Partenrs_TopNav_Demo
             model = _model;
             autoComplete = _autoComplete;
             rememberme = _rememberme;
+            // Check and registration users see the applications reserved for them, everyone else
+            // the routed and pending ones.
+            aitiseisbtnname = model.elegxos == "True" || model.kataxwrhsh == "True" ? "Δεσμευμένες αιτήσεις" : "Αιτήσεις με εκκρεμότητα";
         }
 
         /// <summary>
@@ -37,6 +42,12 @@ namespace Ext_Partenrs_TopNav_Demo
             screen.Dock = DockStyle.Fill;
             contentPanel.Controls.Add(screen);
             screen.BringToFront();
+        }
+
+        private void neaAitisi_Button_Click(object sender, EventArgs e)
+        {
+            ShowScreen(new EpilogiParoxouUC(model, model.rights, autoComplete, contentPanel, rememberme, this, model.user_code, listaParoxwn,
+                aitiseisbtnname, model.username, model.id));
         }
 
         private void dentro_Button_Click(object sender, EventArgs e)

@@ -82,6 +82,20 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
             return false;
         }
 
+        /// <summary>The main window of a signed-in user, shown.</summary>
+        public static form1 MainWindow(string username, string password) => Run(() =>
+        {
+            var main = new form1(new Forms.LoginForm().SignIn(username, password), new Syncfusion.Windows.Forms.Tools.AutoComplete(),
+                new Syncfusion.Windows.Forms.Tools.CheckBoxAdv());
+            main.Show();
+            return main;
+        });
+
+        public static void Click(object o, string button) => Field<Button>(o, button).PerformClick();
+
+        /// <summary>The screen form1 shows in its content panel.</summary>
+        public static Control Screen(form1 main) => Field<Panel>(main, "contentPanel").Controls[0];
+
         public static T Field<T>(object o, string name) =>
             (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(o);
 
