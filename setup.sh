@@ -6,7 +6,7 @@ set -euo pipefail
 cd "$(dirname "$0")"
 
 need=()
-for pkg in mono-complete libgdiplus xvfb xauth mariadb-server python3; do
+for pkg in mono-complete libgdiplus xvfb xauth mariadb-server python3 fonts-dejavu-core poppler-utils; do
   dpkg -s "$pkg" >/dev/null 2>&1 || need+=("$pkg")
 done
 if [ ${#need[@]} -gt 0 ]; then

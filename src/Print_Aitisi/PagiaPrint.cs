@@ -73,7 +73,7 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
             {
 
                 var webClient = new WebClient();
-                byte[] bytes = webClient.DownloadData(@"http://203.0.113.10:8080/forms/aitisi.pdf");
+                byte[] bytes = webClient.DownloadData(Ext_Partenrs_TopNav_Demo.Properties.Settings.Default.forms_url);
                 MemoryStream ms = new MemoryStream(bytes);
                 mainLoaded = new PdfLoadedDocument(ms);
 
@@ -303,6 +303,7 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                 string savePath = System.IO.Path.Combine(AppContext.BaseDirectory, "Resources", "pagiafill2.pdf");
 
                 // Write the flattened file to disk first
+                Directory.CreateDirectory(Path.GetDirectoryName(savePath));
                 System.IO.File.WriteAllBytes(savePath, printableBytes);
 
                 // Flatten the merged document's form as well

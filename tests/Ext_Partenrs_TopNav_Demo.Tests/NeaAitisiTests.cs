@@ -12,7 +12,7 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
     public class NeaAitisiTests
     {
         /// <summary>Opens "Νέα Αίτηση", clicks the provider, then the power button.</summary>
-        static NeaAitisi OpenNeaAitisi(form1 main, string provider, string power) => Ui.Run(() =>
+        internal static NeaAitisi OpenNeaAitisi(form1 main, string provider, string power) => Ui.Run(() =>
         {
             Ui.Click(main, "neaAitisi_Button");
             var epilogi = (EpilogiParoxouUC)Ui.Screen(main);

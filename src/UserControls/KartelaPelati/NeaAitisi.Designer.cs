@@ -87,6 +87,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             this.tkParoxisTextbox = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox();
             this.toposTextbox = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox();
             this.ipoboliBtn = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
+            this.printButton = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.SuspendLayout();
             // 
             // autoLabel1
@@ -813,12 +814,33 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             this.ipoboliBtn.UseVisualStyleBackColor = false;
             this.ipoboliBtn.Click += new System.EventHandler(this.ipoboliBtn_Click);
             // 
+            // printButton
+            // 
+            this.printButton.BackColor = System.Drawing.Color.FromArgb(28, 34, 50);
+            this.printButton.BackgroundColor = System.Drawing.Color.FromArgb(28, 34, 50);
+            this.printButton.BorderColor = System.Drawing.Color.FromArgb(55, 61, 77);
+            this.printButton.BorderRadius = 5;
+            this.printButton.BorderSize = 1;
+            this.printButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.printButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.printButton.Font = new System.Drawing.Font("Segoe UI", 11F);
+            this.printButton.ForeColor = System.Drawing.Color.White;
+            this.printButton.Location = new System.Drawing.Point(954, 560);
+            this.printButton.Name = "printButton";
+            this.printButton.Size = new System.Drawing.Size(120, 40);
+            this.printButton.TabIndex = 28;
+            this.printButton.Text = "Εκτύπωση";
+            this.printButton.TextColor = System.Drawing.Color.White;
+            this.printButton.UseVisualStyleBackColor = false;
+            this.printButton.Click += new System.EventHandler(this.printButton_Click);
+            // 
             // NeaAitisi
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(20, 24, 36);
+            this.Controls.Add(this.printButton);
             this.Controls.Add(this.ipoboliBtn);
             this.Controls.Add(this.toposTextbox);
             this.Controls.Add(this.tkParoxisTextbox);
@@ -946,5 +968,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox tkParoxisTextbox;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox toposTextbox;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton ipoboliBtn;
+        private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton printButton;
     }
 }

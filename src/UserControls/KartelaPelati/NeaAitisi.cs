@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Ext_Partenrs_TopNav_Demo.Classes;
 using Ext_Partenrs_TopNav_Demo.Classes.Models;
+using Ext_Partenrs_TopNav_Demo.Print_Aitisi;
 using MySqlConnector;
 using Syncfusion.Windows.Forms.Tools;
 
@@ -87,6 +88,13 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             _paroxosData.diefthinsi_paroxis = diefthinsiParoxisTextbox.Texts;
             _paroxosData.poliparoxis = poliParoxisTextbox.Texts;
             _paroxosData.tk_paroxis = tkParoxisTextbox.Texts;
+        }
+
+        private void printButton_Click(object sender, EventArgs e)
+        {
+            CopyFieldsToData();
+            PagiaPrint pagiaPrint = new PagiaPrint(_paroxosData, DateTime.Now.ToString("dd/MM/yyyy"), toposTextbox.Texts);
+            pagiaPrint.Show();
         }
 
         private void ipoboliBtn_Click(object sender, EventArgs e)
