@@ -154,6 +154,15 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
             }
 
             pictureBox1.Image = signatureBitmap;
+
+            if (usbDevices.Count == 0)
+            {
+                activePad_label.Text = "No signature pad found";
+                return;
+            }
+            tablet.usbConnect(usbDevices[0], true);
+            tablet.onPenData += Tablet_onPenData;
+            activePad_label.Text = usbDevices[0].Name;
         }
 
         private void SignatureForm_FormClosing(object sender, FormClosingEventArgs e)

@@ -88,6 +88,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             this.toposTextbox = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox();
             this.ipoboliBtn = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.printButton = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
+            this.signatureButton = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.SuspendLayout();
             // 
             // autoLabel1
@@ -834,12 +835,33 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             this.printButton.UseVisualStyleBackColor = false;
             this.printButton.Click += new System.EventHandler(this.printButton_Click);
             // 
+            // signatureButton
+            // 
+            this.signatureButton.BackColor = System.Drawing.Color.FromArgb(28, 34, 50);
+            this.signatureButton.BackgroundColor = System.Drawing.Color.FromArgb(28, 34, 50);
+            this.signatureButton.BorderColor = System.Drawing.Color.FromArgb(55, 61, 77);
+            this.signatureButton.BorderRadius = 5;
+            this.signatureButton.BorderSize = 1;
+            this.signatureButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.signatureButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.signatureButton.Font = new System.Drawing.Font("Segoe UI", 11F);
+            this.signatureButton.ForeColor = System.Drawing.Color.White;
+            this.signatureButton.Location = new System.Drawing.Point(1084, 560);
+            this.signatureButton.Name = "signatureButton";
+            this.signatureButton.Size = new System.Drawing.Size(120, 40);
+            this.signatureButton.TabIndex = 29;
+            this.signatureButton.Text = "Υπογραφή";
+            this.signatureButton.TextColor = System.Drawing.Color.White;
+            this.signatureButton.UseVisualStyleBackColor = false;
+            this.signatureButton.Click += new System.EventHandler(this.signatureButton_Click);
+            // 
             // NeaAitisi
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(20, 24, 36);
+            this.Controls.Add(this.signatureButton);
             this.Controls.Add(this.printButton);
             this.Controls.Add(this.ipoboliBtn);
             this.Controls.Add(this.toposTextbox);
@@ -969,5 +991,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox toposTextbox;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton ipoboliBtn;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton printButton;
+        private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton signatureButton;
     }
 }

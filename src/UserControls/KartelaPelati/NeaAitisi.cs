@@ -97,6 +97,12 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             pagiaPrint.Show();
         }
 
+        private void signatureButton_Click(object sender, EventArgs e)
+        {
+            SignatureForm signatureForm = new SignatureForm();
+            signatureForm.Show();
+        }
+
         private void ipoboliBtn_Click(object sender, EventArgs e)
         {
             CopyFieldsToData();
