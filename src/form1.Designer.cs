@@ -30,6 +30,7 @@ namespace Ext_Partenrs_TopNav_Demo
         {
             this.topPanel = new System.Windows.Forms.FlowLayoutPanel();
             this.neaAitisi_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
+            this.aitiseis_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.dentro_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.enimerwseis_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.contentPanel = new System.Windows.Forms.Panel();
@@ -40,6 +41,7 @@ namespace Ext_Partenrs_TopNav_Demo
             // 
             this.topPanel.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(30)))), ((int)(((byte)(44)))));
             this.topPanel.Controls.Add(this.neaAitisi_Button);
+            this.topPanel.Controls.Add(this.aitiseis_Button);
             this.topPanel.Controls.Add(this.dentro_Button);
             this.topPanel.Controls.Add(this.enimerwseis_Button);
             this.topPanel.Dock = System.Windows.Forms.DockStyle.Top;
@@ -67,6 +69,25 @@ namespace Ext_Partenrs_TopNav_Demo
             this.neaAitisi_Button.TextColor = System.Drawing.Color.WhiteSmoke;
             this.neaAitisi_Button.UseVisualStyleBackColor = false;
             this.neaAitisi_Button.Click += new System.EventHandler(this.neaAitisi_Button_Click);
+            // 
+            // aitiseis_Button
+            // 
+            this.aitiseis_Button.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(30)))), ((int)(((byte)(44)))));
+            this.aitiseis_Button.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(24)))), ((int)(((byte)(30)))), ((int)(((byte)(44)))));
+            this.aitiseis_Button.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(55)))), ((int)(((byte)(61)))), ((int)(((byte)(77)))));
+            this.aitiseis_Button.BorderRadius = 5;
+            this.aitiseis_Button.BorderSize = 1;
+            this.aitiseis_Button.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.aitiseis_Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.aitiseis_Button.Font = new System.Drawing.Font("Segoe UI", 11F);
+            this.aitiseis_Button.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.aitiseis_Button.Name = "aitiseis_Button";
+            this.aitiseis_Button.Size = new System.Drawing.Size(130, 40);
+            this.aitiseis_Button.TabIndex = 2;
+            this.aitiseis_Button.Text = "Αιτήσεις";
+            this.aitiseis_Button.TextColor = System.Drawing.Color.WhiteSmoke;
+            this.aitiseis_Button.UseVisualStyleBackColor = false;
+            this.aitiseis_Button.Click += new System.EventHandler(this.aitiseis_Button_Click);
             // 
             // dentro_Button
             // 
@@ -137,6 +158,7 @@ namespace Ext_Partenrs_TopNav_Demo
 
         private System.Windows.Forms.FlowLayoutPanel topPanel;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton neaAitisi_Button;
+        private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton aitiseis_Button;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton dentro_Button;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton enimerwseis_Button;
         private System.Windows.Forms.Panel contentPanel;

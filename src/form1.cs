@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using Ext_Partenrs_TopNav_Demo.Aitiseis;
 using Ext_Partenrs_TopNav_Demo.Classes;
 using Ext_Partenrs_TopNav_Demo.Classes.Models;
 using Ext_Partenrs_TopNav_Demo.Properties;
@@ -48,6 +49,13 @@ namespace Ext_Partenrs_TopNav_Demo
         {
             ShowScreen(new EpilogiParoxouUC(model, model.rights, autoComplete, contentPanel, rememberme, this, model.user_code, listaParoxwn,
                 aitiseisbtnname, model.username, model.id));
+        }
+
+        private void aitiseis_Button_Click(object sender, EventArgs e)
+        {
+            string view = model.elegxos == "True" ? "elegxos_desmevmenes" : model.kataxwrhsh == "True" ? "kataxwrisi_desmevmenes" : "dromologimenes_ekkremotita";
+            ShowScreen(new AitiseisUC(view, listaParoxwn, aitiseisbtnname, model.rights, model.username, model.id, contentPanel, model,
+                autoComplete, rememberme, this, new neaAitisiData()));
         }
 
         private void dentro_Button_Click(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Ext_Partenrs_TopNav_Demo.Aitiseis;
@@ -7,12 +8,114 @@ using Ext_Partenrs_TopNav_Demo.Classes.Customs;
 using Ext_Partenrs_TopNav_Demo.Classes.Models;
 using MySqlConnector;
 using Renci.SshNet;
+using Syncfusion.Windows.Forms.Tools;
 
 
 namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 {
     public partial class ElegxosAitisewnUC : UserControl
     {
+        string _which_view;
+        List<ListaParoxwn> listaParoxwn;
+        string aitiseisbtnname;
+        string rights;
+        string uname;
+        string _id;
+        Panel form1UserControlPanel;
+        UserModel model;
+        AutoComplete autoComplete;
+        CheckBoxAdv rememberme;
+        form1 _form;
+        neaAitisiData neaAitisiData;
+
+        public ElegxosAitisewnUC(string which_view, List<ListaParoxwn> _listaParoxwn, string _aitiseisbtnname, string _rights, string _uname,
+            string id, Panel _form1UserControlPanel, UserModel _model, AutoComplete _autoComplete, CheckBoxAdv _rememberme, form1 form,
+            neaAitisiData _neaAitisiData)
+        {
+            InitializeComponent();
+            _which_view = which_view;
+            listaParoxwn = _listaParoxwn;
+            aitiseisbtnname = _aitiseisbtnname;
+            rights = _rights;
+            uname = _uname;
+            _id = id;
+            form1UserControlPanel = _form1UserControlPanel;
+            model = _model;
+            autoComplete = _autoComplete;
+            rememberme = _rememberme;
+            _form = form;
+            neaAitisiData = _neaAitisiData;
+
+            FillModelFields();
+            FillTextBoxesfromModel();
+            GetCommentsTable();
+            GeneratePanelsFromArray(neaAitisiData.comments_table_comments, neaAitisiData.comments_table_user, neaAitisiData.comments_table_date);
+            timer1.Start();
+        }
+
+        /// <summary>
+        /// Stops the timer that refreshes the comment panels.
+        /// </summary>
+        private void DisposeTimer()
+        {
+            timer1.Stop();
+            timer1.Dispose();
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            GetCommentsTable();
+            GeneratePanelsFromArray(neaAitisiData.comments_table_comments, neaAitisiData.comments_table_user, neaAitisiData.comments_table_date);
+        }
+
+        /// <summary>
+        /// Reads the comments of this application, oldest first, into the three parallel arrays.
+        /// </summary>
+        private void GetCommentsTable()
+        {
+            var comments = new List<string>();
+            var users = new List<string>();
+            var dates = new List<string>();
+            MySqlConnection con = dbconnect.conn;
+            con.Open();
+            try
+            {
+                MySqlCommand command = new MySqlCommand("SELECT user, date, message FROM comments WHERE app_id = @AppId ORDER BY date, id", con);
+                command.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis ?? string.Empty);
+                using (MySqlDataReader reader = command.ExecuteReader())
+                {
+                    while (reader.Read())
+                    {
+                        users.Add(reader["user"].ToString());
+                        dates.Add(reader["date"].ToString());
+                        comments.Add(reader["message"].ToString());
+                    }
+                }
+            }
+            finally
+            {
+                con.Close();
+            }
+            neaAitisiData.comments_table_comments = comments.ToArray();
+            neaAitisiData.comments_table_user = users.ToArray();
+            neaAitisiData.comments_table_date = dates.ToArray();
+        }
+
+        /// <summary>
+        /// Shows one panel per comment: who wrote it and when, then the message.
+        /// </summary>
+        private void GeneratePanelsFromArray(string[] comments, string[] users, string[] dates)
+        {
+            comments_flowLayoutPanel.Controls.Clear();
+            for (int i = 0; i < comments.Length; i++)
+            {
+                Panel panel = new Panel { Size = new Size(300, 64), BackColor = Themes.dark1row, Margin = new Padding(3, 3, 3, 6) };
+                panel.Controls.Add(new Label { Text = users[i] + " · " + dates[i], ForeColor = Color.DarkGray, Location = new Point(6, 4), Size = new Size(288, 18) });
+                panel.Controls.Add(new Label { Text = comments[i], ForeColor = Color.WhiteSmoke, Location = new Point(6, 24), Size = new Size(288, 36) });
+                comments_flowLayoutPanel.Controls.Add(panel);
+            }
+        }
+
         private void alla_dikaiologitika_checkBox_CheckedChanged(object sender, EventArgs e)
         {
             if (alla_dikaiologitika_checkBox.Checked)
