@@ -28,8 +28,10 @@ namespace Syncfusion.Windows.Forms.Tools
     }
 
     /// <summary>A CheckBox; the image and theme settings are stored, the box is the standard one.</summary>
-    public class CheckBoxAdv : CheckBox
+    public class CheckBoxAdv : CheckBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool AccessibilityEnabled { get; set; }
         public Size BeforeTouchSize { get; set; }
         public Border3DStyle Border3DStyle { get; set; }
@@ -45,8 +47,10 @@ namespace Syncfusion.Windows.Forms.Tools
     }
 
     /// <summary>A TextBox; the border settings are stored.</summary>
-    public class TextBoxExt : TextBox
+    public class TextBoxExt : TextBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Size BeforeTouchSize { get; set; }
         public Color BorderColor { get; set; }
         public Border3DSide BorderSides { get; set; }

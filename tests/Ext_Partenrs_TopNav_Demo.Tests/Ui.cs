@@ -41,7 +41,21 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
 
         public static void Run(Action a) => Run(() => { a(); return 0; });
 
-        /// <summary>Runs a on this thread and returns the text of each message box shown meanwhile.</summary>
+        /// <summary>Runs act on the UI thread once a form of type T is open, e.g. a modal dialog.</summary>
+        public static void WhenOpen<T>(Action<T> act) where T : Form
+        {
+            new Thread(() =>
+            {
+                for (var done = false; !done; Thread.Sleep(100))
+                    host.Invoke(new Action(() =>
+                    {
+                        var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                        if (form != null) { done = true; act(form); }
+                    }));
+            }) { IsBackground = true }.Start();
+        }
+
+        /// <summary>Runs a on this thread and returns the text of each message box shown meanwhile, answered OK.</summary>
         public static List<string> Messages(Action a)
         {
             var texts = new List<string>();
@@ -66,7 +80,7 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
             {
                 if (f.GetType().FullName != "System.Windows.Forms.MessageBox+MessageBoxForm") continue;
                 texts.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                f.Close();
+                f.DialogResult = DialogResult.OK;
             }
         }
 

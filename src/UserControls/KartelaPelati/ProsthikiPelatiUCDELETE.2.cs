@@ -1,8 +1,5 @@
 using Ext_Partenrs_TopNav_Demo.Classes;
 using Ext_Partenrs_TopNav_Demo.Forms;
-using Ext_Partenrs_TopNav_Demo.Services;
-using Ext_Partenrs_TopNav_Demo.UserControls.Pelates;
-using Ext_Partenrs_TopNav_Demo.UserControls.Pelates.Pelatologio;
 using MySqlConnector;
 using System;
 using System.ComponentModel.Design;
