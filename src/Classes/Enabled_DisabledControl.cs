@@ -19,7 +19,7 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
 
             if(controlToEnable is CustomButton)
             {
-                CustomButton button = new CustomButton();
+                CustomButton button = (CustomButton)controlToEnable;
                 button.BorderColor = enabledBorderColor;
             }
 
@@ -40,13 +40,13 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
 
             if (controlToDisable is CustomButton)
             {
-                CustomButton button = new CustomButton();
+                CustomButton button = (CustomButton)controlToDisable;
                 button.BorderColor = Color.Red;
 
             }
             if(controlToDisable is CustomTextbox)
             {
-                CustomTextbox button = new CustomTextbox();
+                CustomTextbox button = (CustomTextbox)controlToDisable;
                 button.BorderColor = Color.Red;
 
             }

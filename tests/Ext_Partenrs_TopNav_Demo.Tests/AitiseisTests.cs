@@ -18,8 +18,8 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
         {
             name = name + " " + tag;
             long pelati = Db.Execute("INSERT INTO eggrafes (epwnymia, email) VALUES (@n, 'old@example.com')", ("@n", name));
-            Db.Execute("INSERT INTO applications (paroxos, power, status, agent_app_id, id_pelati, epwnymia, email, arithmos_paroxis, typos_paroxis, checker_reserve, applier_reserve) " +
-                "VALUES (@p, @w, @s, '5', @c, @n, 'old@example.com', 'AP-1', 'Οικιακό Γ1', @cr, @ar)",
+            Db.Execute("INSERT INTO applications (paroxos, power, status, agent_app_id, id_pelati, epwnymia, email, arithmos_paroxis, typos_paroxis, paroxos_code, checker_reserve, applier_reserve) " +
+                "VALUES (@p, @w, @s, '5', @c, @n, 'old@example.com', 'AP-1', 'Οικιακό Γ1', 'PC-1', @cr, @ar)",
                 ("@p", paroxos), ("@w", power), ("@s", status), ("@c", pelati), ("@n", name), ("@cr", checker), ("@ar", applier));
             return name;
         }
@@ -101,6 +101,9 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
                 Assert.Equal("old@example.com", Ui.Field<TextBox>(check, "emailTextbox").Text);
                 Assert.Equal("AP-1", Ui.Field<TextBox>(check, "arithmos_paroxis_TextBox").Text);
                 Assert.Equal("Ελεγκτή Μαρία", Ui.Field<TextBox>(check, "xristis_Textbox").Text);
+                Assert.Equal("PC-1", Ui.Field<TextBox>(check, "kwdikos_simvasis_crmTextbox").Text);
+                Assert.Equal("5", Ui.Field<ComboBox>(check, "agent_comboBox").Text);
+                Assert.Equal(DateTime.Now.ToString("dd-MM-yyyy"), Ui.Field<TextBox>(check, "tropopoiithike_Textbox").Text);
                 Assert.Equal("Νέα Αίτηση", Ui.Field<ComboBox>(check, "status_comboBox").Text);
                 Assert.Equal(new[] { "Οικιακό Γ1", "Οικιακό Γ1Ν", "Επαγγελματικό Γ21" }, Ui.Field<ComboBox>(check, "typos_paroxis_comboBox").Items.Cast<object>().Select(o => o.ToString()));
                 Assert.Equal(new[] { "Αλλαγή Προμηθευτή", "Νέα Σύνδεση", "Επανασύνδεση" }, Ui.Field<ComboBox>(check, "typos_energopoihshs_comboBox").Items.Cast<object>().Select(o => o.ToString()));
@@ -158,6 +161,7 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
             Assert.Equal("Καταχώρηση", saved["send_application"]);
             Assert.Equal("Ελεγκτή Μαρία", saved["modifiedby"]);
             Assert.Equal("new@example.com", saved["email"]);
+            Assert.Equal("PC-1", saved["paroxos_code"]);
             Assert.Equal("new@example.com", Db.Row("SELECT email FROM eggrafes WHERE id = @id", ("@id", saved["id_pelati"]))["email"]);
 
             check = OpenCheck(main, toRoute);

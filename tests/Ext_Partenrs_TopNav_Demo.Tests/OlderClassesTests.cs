@@ -242,15 +242,21 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
         {
             Ui.Run(() =>
             {
-                var button = new CustomButton { Enabled = false };
+                var button = new CustomButton { Enabled = false, BorderColor = Color.Gray };
                 Enabled_DisabledControl.EnableControl(button, Color.White, Color.Green, Color.Red);
                 Assert.True(button.Enabled);
                 Assert.Equal(Color.White, button.ForeColor);
                 Assert.Equal(Color.Green, button.BackColor);
-                Enabled_DisabledControl.DisableControl(button, Color.Gray, Color.Black, Color.Red);
+                Assert.Equal(Color.Red, button.BorderColor);
+                Enabled_DisabledControl.DisableControl(button, Color.Gray, Color.Black, Color.Blue);
                 Assert.False(button.Enabled);
                 Assert.Equal(Color.Gray, button.ForeColor);
                 Assert.Equal(Color.Black, button.BackColor);
+                Assert.Equal(Color.Red, button.BorderColor);
+                var textbox = new CustomTextbox();
+                Enabled_DisabledControl.DisableControl(textbox, Color.Gray, Color.Black, Color.Blue);
+                Assert.False(textbox.Enabled);
+                Assert.Equal(Color.Red, textbox.BorderColor);
                 Enabled_DisabledControl.EnableControl(null, Color.White, Color.Green, Color.Red);
                 Enabled_DisabledControl.DisableControl(null, Color.White, Color.Green, Color.Red);
             });

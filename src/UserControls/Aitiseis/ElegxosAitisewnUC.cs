@@ -426,14 +426,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 pagia_oxi_toggle.Checked = true;
             }
 
-            // Both agent boxes and the link and modified boxes are filled from airithmos_paroxis,
-            // not from agent or date fields.
+            // The master agent and link boxes are filled from airithmos_paroxis.
             master_agent_comboBox.Text = neaAitisiData.airithmos_paroxis;
-            agent_comboBox.Text = neaAitisiData.airithmos_paroxis;
+            agent_comboBox.Text = neaAitisiData.agent;
             epwnimia_pelati_Textbox.Text = neaAitisiData.epwnymia;
-            // Filled from kwdikos_sinergati, while FillModelFields stores the paroxos_code column
-            // in kwdikos_simvasis_crm.
-            kwdikos_simvasis_crmTextbox.Text = neaAitisiData.kwdikos_sinergati;
+            kwdikos_simvasis_crmTextbox.Text = neaAitisiData.kwdikos_simvasis_crm;
             emailTextbox.Text = neaAitisiData.email;
             // Same rule as pagia: only the exact string "yes" selects the yes toggle.
             if (neaAitisiData.ebill == "yes")
@@ -452,7 +449,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             xristis_Textbox.Text = neaAitisiData.checker_reserve;
             imerominia_Textbox.Text = neaAitisiData.reserve_date;
             status_comboBox.Text = neaAitisiData.status;
-            tropopoiithike_Textbox.Text = neaAitisiData.airithmos_paroxis;
+            tropopoiithike_Textbox.Text = neaAitisiData.date_modified;
         }
 
         #endregion
