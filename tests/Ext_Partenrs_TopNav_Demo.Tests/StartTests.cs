@@ -66,6 +66,8 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
             {
                 var model = new LoginForm().SignIn("admin", "admin123");
                 var dentro = new DentroUC(new Panel(), model);
+                var host = new Form { Controls = { dentro } };
+                host.Show();
                 var tree = Ui.Field<TreeView>(dentro, "usersTreeView");
                 var root = tree.Nodes.Cast<TreeNode>().Single();
                 Assert.Equal("ADM-001", root.Text);
@@ -77,6 +79,15 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
                 var master = root.Nodes[3];
                 Assert.Equal(new[] { "MN-102", "MN-103" }, master.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.All(new[] { master, master.Nodes[0], master.Nodes[1] }, n => Assert.Equal(100, n.Tag));
+
+                var theme = Ui.Field<Button>(dentro, "themeButton");
+                theme.PerformClick();
+                Assert.True(Themes.LightTheme);
+                Assert.Equal(Themes.lightFormNormalBg, tree.BackColor);
+                theme.PerformClick();
+                Assert.False(Themes.LightTheme);
+                Assert.Equal(Themes.darkFormNormalBg, tree.BackColor);
+                host.Close();
             });
         }
 
