@@ -257,17 +257,12 @@ namespace Syncfusion.Pdf.Parsing
     {
     }
 
-    public class PdfLoadedTextBoxField : PdfField
+    public class PdfLoadedTextBoxField : PdfTextBoxField
     {
-        public PdfFont Font { get; set; }
-        public string Text { get => Flattener.Value(Dict); set => SetValue(value); }
     }
 
-    public class PdfLoadedComboBoxField : PdfField
+    public class PdfLoadedComboBoxField : PdfComboBoxField
     {
-        public PdfFont Font { get; set; }
-        public List<string> Items { get; } = new List<string>();
-        public int SelectedIndex { get => Items.IndexOf(Flattener.Value(Dict)); set => SetValue(Items[value]); }
     }
 
     public class PdfLoadedSignatureField : PdfField

@@ -55,9 +55,6 @@ namespace Microsoft.Web.WebView2.WinForms
 
         public CoreWebView2 CoreWebView2 { get; private set; }
 
-        /// <summary>The file or address shown last.</summary>
-        public string Source => addressLabel.Text;
-
         public Task EnsureCoreWebView2Async()
         {
             if (CoreWebView2 == null) CoreWebView2 = new CoreWebView2(text => addressLabel.Text = text);
