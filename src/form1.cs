@@ -21,6 +21,7 @@ namespace Ext_Partenrs_TopNav_Demo
         CheckBoxAdv rememberme;
         List<ListaParoxwn> listaParoxwn = new List<ListaParoxwn>();
         BackgroundUpdateChecker updateChecker;
+        string aitiseisView;
         string aitiseisbtnname;
 
         public form1(UserModel _model, AutoComplete _autoComplete, CheckBoxAdv _rememberme)
@@ -31,7 +32,8 @@ namespace Ext_Partenrs_TopNav_Demo
             rememberme = _rememberme;
             // Check and registration users see the applications reserved for them, everyone else
             // the routed and pending ones.
-            aitiseisbtnname = model.elegxos == "True" || model.kataxwrhsh == "True" ? "Δεσμευμένες αιτήσεις" : "Αιτήσεις με εκκρεμότητα";
+            aitiseisView = model.elegxos == "True" ? "elegxos_desmevmenes" : model.kataxwrhsh == "True" ? "kataxwrisi_desmevmenes" : "dromologimenes_ekkremotita";
+            aitiseisbtnname = aitiseisView == "dromologimenes_ekkremotita" ? "Αιτήσεις με εκκρεμότητα" : "Δεσμευμένες αιτήσεις";
         }
 
         /// <summary>
@@ -53,8 +55,7 @@ namespace Ext_Partenrs_TopNav_Demo
 
         private void aitiseis_Button_Click(object sender, EventArgs e)
         {
-            string view = model.elegxos == "True" ? "elegxos_desmevmenes" : model.kataxwrhsh == "True" ? "kataxwrisi_desmevmenes" : "dromologimenes_ekkremotita";
-            ShowScreen(new AitiseisUC(view, listaParoxwn, aitiseisbtnname, model.rights, model.username, model.id, contentPanel, model,
+            ShowScreen(new AitiseisUC(aitiseisView, listaParoxwn, aitiseisbtnname, model.rights, model.username, model.id, contentPanel, model,
                 autoComplete, rememberme, this, new neaAitisiData()));
         }
 
