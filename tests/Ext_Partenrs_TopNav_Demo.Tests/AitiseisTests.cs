@@ -179,6 +179,34 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
         }
 
         [Fact]
+        public void Pending_stores_the_status_and_the_agent_sees_it_painted_in_the_pending_list()
+        {
+            string name = Application("Εκκρεμότητα", "Νέα Αίτηση");
+            var main = Ui.MainWindow("elegxos", "elegxos123");
+            var check = OpenCheck(main, name);
+            var messages = Ui.Messages(() => Ui.Run(() => Ui.Click(check, "ekkremotita_Button")));
+            Assert.Equal(new[] { "Η αίτηση είναι σε κατάσταση \"'Εκκρεμότητα'\"." }, messages);
+            Assert.False(Ui.Run(() => check.Visible));
+            var saved = Stored(name);
+            Assert.Equal("Εκκρεμότητα", saved["status"]);
+            Assert.Equal("Ελεγκτή Μαρία", saved["modifiedby"]);
+            Assert.Contains(name, Listed(OpenList(main)));
+            Ui.Run(() => main.Close());
+
+            main = Ui.MainWindow("agent", "agent123");
+            var list = OpenList(main);
+            Assert.Contains(name, Listed(list));
+            Ui.Run(() =>
+            {
+                var grid = Ui.Field<DataGridView>(list, "advancedDataGridView1");
+                var row = grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["epwnymia"].Value.ToString() == name);
+                grid.DrawToBitmap(new System.Drawing.Bitmap(grid.Width, grid.Height), grid.ClientRectangle);
+                Assert.Equal(UserControls.Dashboard.darkOrange, row.Cells["status"].Style.BackColor);
+                main.Close();
+            });
+        }
+
+        [Fact]
         public void Close_returns_to_the_list_of_its_view()
         {
             string name = Application("Επιστροφή", "Δρομολογήθηκε");

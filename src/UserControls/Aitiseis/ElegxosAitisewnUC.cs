@@ -532,6 +532,27 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
         private void ekkremotita_Button_Click(object sender, EventArgs e)
         {
+            neaAitisiData.status = "Εκκρεμότητα";
+            try
+            {
+                MySqlConnection con = dbconnect.conn;
+                con.Open();
+                MySqlCommand command = new MySqlCommand("UPDATE applications SET status = @Status, date_modified = @Date, modifiedby = @ModifiedBy WHERE id = @Id", con);
+                command.Parameters.AddWithValue("@Status", neaAitisiData.status);
+                command.Parameters.AddWithValue("@Date", DateTime.Now.ToString("yyyy-MM-dd"));
+                command.Parameters.AddWithValue("@ModifiedBy", model.surname + " " + model.name);
+                command.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis ?? string.Empty);
+                command.ExecuteNonQuery();
+                con.Close();
+
+                MessageBox.Show($"Η αίτηση είναι σε κατάσταση \"'{neaAitisiData.status}'\".", neaAitisiData.status);
+                this.Hide();
+                DisposeTimer();
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show(exc.ToString());
+            }
         }
 
         private void cancelButton_Click(object sender, EventArgs e)
