@@ -79,6 +79,7 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
 
                 PdfLoadedForm form;
                 PdfTrueTypeFont greekFont;
+                FileStream fontStream = null;
                 PdfLoadedForm originalForm = mainLoaded.Form;
 
                 // Robust field finder: try exact lookup, then case-insensitive / trimmed match
@@ -209,7 +210,7 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                         {
                             try
                             {
-                                greekFont = new PdfTrueTypeFont(new FileStream(f, FileMode.Open, FileAccess.Read), 8f);
+                                greekFont = new PdfTrueTypeFont(fontStream = new FileStream(f, FileMode.Open, FileAccess.Read), 8f);
                                 break;
                             }
                             catch { /* ignore and try next */ }
@@ -271,9 +272,10 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                     processedBytes = msProcessed.ToArray();
                 }
 
-                // Close the loaded document now
+                // Close the loaded document now, and the font file it was filled with
                 mainLoaded.Close(true);
                 mainLoaded = null;        
+                fontStream?.Dispose();
 
                 // Build merged document once and keep it
                 _activeMergedDoc = new PdfDocument();

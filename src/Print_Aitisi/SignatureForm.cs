@@ -107,11 +107,12 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                     if (isDown)
                     {
                         using (Graphics g = Graphics.FromImage(signatureBitmap))
+                        using (Pen pen = new Pen(Color.Black, 2f))
                         {
                             g.SmoothingMode = SmoothingMode.AntiAlias;
 
                             g.DrawLine(
-                                new Pen(Color.Black, 2f),
+                                pen,
                                 lastX,
                                 lastY,
                                 screenX,

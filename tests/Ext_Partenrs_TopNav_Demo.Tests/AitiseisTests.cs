@@ -103,6 +103,7 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
                 Assert.Equal("Ελεγκτή Μαρία", Ui.Field<TextBox>(check, "xristis_Textbox").Text);
                 Assert.Equal("PC-1", Ui.Field<TextBox>(check, "kwdikos_simvasis_crmTextbox").Text);
                 Assert.Equal("5", Ui.Field<ComboBox>(check, "agent_comboBox").Text);
+                Assert.Equal("", Ui.Field<ComboBox>(check, "master_agent_comboBox").Text);
                 Assert.Equal(DateTime.Now.ToString("dd-MM-yyyy"), Ui.Field<TextBox>(check, "tropopoiithike_Textbox").Text);
                 Assert.Equal("Νέα Αίτηση", Ui.Field<ComboBox>(check, "status_comboBox").Text);
                 Assert.Equal(new[] { "Οικιακό Γ1", "Οικιακό Γ1Ν", "Επαγγελματικό Γ21" }, Ui.Field<ComboBox>(check, "typos_paroxis_comboBox").Items.Cast<object>().Select(o => o.ToString()));

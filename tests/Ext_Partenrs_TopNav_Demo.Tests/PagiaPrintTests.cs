@@ -30,10 +30,10 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
         [Fact]
         public void Print_from_NeaAitisi_writes_one_flattened_page_with_the_entered_values()
         {
-            File.Delete(pdfPath);
+            if (Directory.Exists(Path.GetDirectoryName(pdfPath))) Directory.Delete(Path.GetDirectoryName(pdfPath), true);
             var main = Ui.MainWindow("agent", "agent123");
             var nea = NeaAitisiTests.OpenNeaAitisi(main, "Zenith", "revma");
-            Ui.Run(() =>
+            Assert.Empty(Ui.Messages(() => Ui.Run(() =>
             {
                 Ui.Field<CustomTextbox>(nea, "epwnymiaTextbox").Texts = "Γεώργιος Παπαδάκης";
                 Ui.Field<CustomTextbox>(nea, "ibanTextbox").Texts = "GR1601101250000000012300695";
@@ -41,7 +41,7 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
                 Ui.Field<CustomTextbox>(nea, "toposTextbox").Texts = "Αθήνα";
                 Ui.Click(nea, "printButton");
                 Assert.Single(Application.OpenForms.OfType<PagiaPrint>());
-            });
+            })));
             string info = Poppler("pdfinfo", "PDF");
             Assert.Matches(@"Pages:\s+1\n", info);
             Assert.Matches(@"Form:\s+none\n", info);

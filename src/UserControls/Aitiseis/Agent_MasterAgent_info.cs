@@ -185,43 +185,49 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
         {
             MySqlConnection conn = dbconnect.portalcommons_conn;
             if (conn.State == System.Data.ConnectionState.Closed) conn.Open();
-            MySqlDataReader myReader;
-            string query = "SELECT name,surname,username_crm,crm_username,crm_usercode,address,telephone,mobile,email,password_crm,username_heron,password_heron,username_fysikoaerio,password_fysikoaerio,code_heron FROM users where user_code = @user_code";
-            MySqlCommand myCommand = new MySqlCommand(query, conn);
-            myCommand.Parameters.AddWithValue("@user_code", user_code);
-            myReader = myCommand.ExecuteReader();
-            while (myReader.Read())
+            try
             {
-                this.onomatextBox.Text = myReader["name"].ToString();
-                this.epwnymoTextbox.Text = myReader["surname"].ToString();
-                this.kwdikostextBox.Text = agent_name;
-                username_crm = myReader["username_crm"].ToString();
-                this.diefthinsiTextbox.Text = myReader["address"].ToString();
-                this.tilefwnoTextbox.Text = myReader["telephone"].ToString();
-                this.kinitoTextbox.Text = myReader["mobile"].ToString();
-                this.emailtextBox.Text = myReader["email"].ToString();
-
-                if (paroxos == "zenith")
+                MySqlDataReader myReader;
+                string query = "SELECT name,surname,username_crm,crm_username,crm_usercode,address,telephone,mobile,email,password_crm,username_heron,password_heron,username_fysikoaerio,password_fysikoaerio,code_heron FROM users where user_code = @user_code";
+                MySqlCommand myCommand = new MySqlCommand(query, conn);
+                myCommand.Parameters.AddWithValue("@user_code", user_code);
+                myReader = myCommand.ExecuteReader();
+                while (myReader.Read())
                 {
-                    this.newCRMusernameTextBox.Text = new_crm_username = myReader["crm_username"].ToString();
-                    this.zenith_passwordtextBox.Text = myReader["password_crm"].ToString();
-                    this.crm_usercodeTextbox.Text = myReader["crm_usercode"].ToString();
+                    this.onomatextBox.Text = myReader["name"].ToString();
+                    this.epwnymoTextbox.Text = myReader["surname"].ToString();
+                    this.kwdikostextBox.Text = agent_name;
+                    username_crm = myReader["username_crm"].ToString();
+                    this.diefthinsiTextbox.Text = myReader["address"].ToString();
+                    this.tilefwnoTextbox.Text = myReader["telephone"].ToString();
+                    this.kinitoTextbox.Text = myReader["mobile"].ToString();
+                    this.emailtextBox.Text = myReader["email"].ToString();
+
+                    if (paroxos == "zenith")
+                    {
+                        this.newCRMusernameTextBox.Text = new_crm_username = myReader["crm_username"].ToString();
+                        this.zenith_passwordtextBox.Text = myReader["password_crm"].ToString();
+                        this.crm_usercodeTextbox.Text = myReader["crm_usercode"].ToString();
+
+                    }
+                    else if (paroxos == "heron")
+                    {
+                        this.newCRMusernameTextBox.Text = new_crm_username = myReader["username_heron"].ToString();
+                        this.zenith_passwordtextBox.Text = myReader["password_heron"].ToString();
+                        this.crm_usercodeTextbox.Text = myReader["code_heron"].ToString();
+                    }
+                    else if (paroxos == "faee")
+                    {
+                        this.newCRMusernameTextBox.Text = new_crm_username = myReader["username_fysikoaerio"].ToString();
+                        this.zenith_passwordtextBox.Text = myReader["password_fysikoaerio"].ToString();
+                    }
 
                 }
-                else if (paroxos == "heron")
-                {
-                    this.newCRMusernameTextBox.Text = new_crm_username = myReader["username_heron"].ToString();
-                    this.zenith_passwordtextBox.Text = myReader["password_heron"].ToString();
-                    this.crm_usercodeTextbox.Text = myReader["code_heron"].ToString();
-                }
-                else if (paroxos == "faee")
-                {
-                    this.newCRMusernameTextBox.Text = new_crm_username = myReader["username_fysikoaerio"].ToString();
-                    this.zenith_passwordtextBox.Text = myReader["password_fysikoaerio"].ToString();
-                }
-
             }
-            dbconnect.portalcommons_conn.Close();
+            finally
+            {
+                dbconnect.portalcommons_conn.Close();
+            }
         }
 
         protected override void OnDeactivate(EventArgs e)

@@ -176,6 +176,15 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
         #region fill-textboxes
 
+        /// <summary>
+        /// A date column as dd-MM-yyyy; a NULL or empty column gives an empty string.
+        /// </summary>
+        private static string FormatDate(object value)
+        {
+            string text = value.ToString();
+            return text == "" ? "" : DateTime.Parse(text).ToString("dd-MM-yyyy");
+        }
+
         private void FillModelFields()
         {
             // First thing: retrieve the model fields from the database
@@ -185,65 +194,69 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             // Open throws if it is still open from an earlier call, which is why every use here
             // closes it again.
             con.Open();
-            // Create a command
-            MySqlCommand command = new MySqlCommand("SELECT * FROM applications WHERE id = @Id", con);
-            command.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis ?? string.Empty);
-            // Create a data reader and execute the command
-            MySqlDataReader dataReader = command.ExecuteReader();
-
-            // Loop through the results
-            while (dataReader.Read())
+            try
             {
-                neaAitisiData.airithmos_paroxis = dataReader["arithmos_paroxis"].ToString();
-                neaAitisiData.diadoxos = dataReader["diadoxos"].ToString();
-                neaAitisiData.ananewseis = dataReader["ananewseis"].ToString();
-                neaAitisiData.tiposparoxis = dataReader["typos_paroxis"].ToString();
-                neaAitisiData.epibebaiwsi_allagxis_xristi = dataReader["misthwthrio"].ToString();
-                neaAitisiData.typos_energopoihshs = dataReader["typos_energopoihshs"].ToString();
-                neaAitisiData.pagia = dataReader["pagia_entolh"].ToString();
-                neaAitisiData.agent = dataReader["agent_app_id"].ToString();
-                neaAitisiData.epwnymia = dataReader["epwnymia"].ToString();
-                neaAitisiData.kwdikos_simvasis_crm = dataReader["paroxos_code"].ToString();
-                neaAitisiData.email = dataReader["email"].ToString();
-                neaAitisiData.ebill = dataReader["ebill"].ToString();
-                neaAitisiData.programma = dataReader["programma"].ToString();
-                neaAitisiData.project = dataReader["project"].ToString();
-                neaAitisiData.status = dataReader["status"].ToString();
-                neaAitisiData.comments_backoffice = dataReader["comments_backoffice"].ToString();
-                neaAitisiData.comments_kataxwrhsh = dataReader["comments_kataxwrhsh"].ToString();
-                neaAitisiData.comments_user = dataReader["comments_user"].ToString();
-                neaAitisiData.toaccept = dataReader["toaccept"].ToString();
-                neaAitisiData.asktoaccept = dataReader["asktoaccept"].ToString();
-                neaAitisiData.accepted = dataReader["accepted"].ToString();
-                neaAitisiData.canceled = dataReader["canceled"].ToString();
-                // Parse then reformat turns whatever the reader gives into dd-MM-yyyy; a NULL
-                // column becomes an empty string and DateTime.Parse throws, and no try block
-                // surrounds this first section.
-                neaAitisiData.date_modified = DateTime.Parse(dataReader["date_modified"].ToString()).ToString("dd-MM-yyyy");
-                neaAitisiData.send_application = dataReader["send_application"].ToString();
-                neaAitisiData.checker_reserve = dataReader["checker_reserve"].ToString();
-                neaAitisiData.applier_reserve = dataReader["applier_reserve"].ToString();
-                neaAitisiData.checker_reserve = dataReader["checker_reserve"].ToString();
-                neaAitisiData.reserve_date = DateTime.Parse(dataReader["reserve_date"].ToString()).ToString("dd-MM-yyyy");
-                neaAitisiData.apply_date = DateTime.Parse(dataReader["apply_date"].ToString()).ToString("dd-MM-yyyy");
-                neaAitisiData.date = DateTime.Parse(dataReader["date"].ToString()).ToString("dd-MM-yyyy");
-                neaAitisiData.arxeiaaitisis = dataReader["arxeiaaitisis"].ToString();
-                neaAitisiData.billcopy = dataReader["billcopy"].ToString();
-                neaAitisiData.otherfiles = dataReader["otherfiles"].ToString();
-                neaAitisiData.completed_date = dataReader["completed_date"].ToString();
-                neaAitisiData.urgent = dataReader["urgent"].ToString();
-                neaAitisiData.yde = dataReader["yde"].ToString();
-                neaAitisiData.endeiksi = dataReader["endeiksi"].ToString();
-                neaAitisiData.diakopi = dataReader["diakopi"].ToString();
-                // tropos_oloklirwsis is read from the send_application column, so it always
-                // mirrors send_application.
-                neaAitisiData.tropos_oloklirwsis = dataReader["send_application"].ToString();
-                neaAitisiData.id_pelati = dataReader["id_pelati"].ToString();
-            }
+                // Create a command
+                MySqlCommand command = new MySqlCommand("SELECT * FROM applications WHERE id = @Id", con);
+                command.Parameters.AddWithValue("@Id", neaAitisiData.id_aitisis ?? string.Empty);
+                // Create a data reader and execute the command
+                MySqlDataReader dataReader = command.ExecuteReader();
 
-            // The reader is not closed before the connection; closing the connection is what ends
-            // it here.
-            con.Close();
+                // Loop through the results
+                while (dataReader.Read())
+                {
+                    neaAitisiData.airithmos_paroxis = dataReader["arithmos_paroxis"].ToString();
+                    neaAitisiData.diadoxos = dataReader["diadoxos"].ToString();
+                    neaAitisiData.ananewseis = dataReader["ananewseis"].ToString();
+                    neaAitisiData.tiposparoxis = dataReader["typos_paroxis"].ToString();
+                    neaAitisiData.epibebaiwsi_allagxis_xristi = dataReader["misthwthrio"].ToString();
+                    neaAitisiData.typos_energopoihshs = dataReader["typos_energopoihshs"].ToString();
+                    neaAitisiData.pagia = dataReader["pagia_entolh"].ToString();
+                    neaAitisiData.agent = dataReader["agent_app_id"].ToString();
+                    neaAitisiData.epwnymia = dataReader["epwnymia"].ToString();
+                    neaAitisiData.kwdikos_simvasis_crm = dataReader["paroxos_code"].ToString();
+                    neaAitisiData.email = dataReader["email"].ToString();
+                    neaAitisiData.ebill = dataReader["ebill"].ToString();
+                    neaAitisiData.programma = dataReader["programma"].ToString();
+                    neaAitisiData.project = dataReader["project"].ToString();
+                    neaAitisiData.status = dataReader["status"].ToString();
+                    neaAitisiData.comments_backoffice = dataReader["comments_backoffice"].ToString();
+                    neaAitisiData.comments_kataxwrhsh = dataReader["comments_kataxwrhsh"].ToString();
+                    neaAitisiData.comments_user = dataReader["comments_user"].ToString();
+                    neaAitisiData.toaccept = dataReader["toaccept"].ToString();
+                    neaAitisiData.asktoaccept = dataReader["asktoaccept"].ToString();
+                    neaAitisiData.accepted = dataReader["accepted"].ToString();
+                    neaAitisiData.canceled = dataReader["canceled"].ToString();
+                    // FormatDate turns whatever the reader gives into dd-MM-yyyy; a NULL column
+                    // stays empty.
+                    neaAitisiData.date_modified = FormatDate(dataReader["date_modified"]);
+                    neaAitisiData.send_application = dataReader["send_application"].ToString();
+                    neaAitisiData.checker_reserve = dataReader["checker_reserve"].ToString();
+                    neaAitisiData.applier_reserve = dataReader["applier_reserve"].ToString();
+                    neaAitisiData.checker_reserve = dataReader["checker_reserve"].ToString();
+                    neaAitisiData.reserve_date = FormatDate(dataReader["reserve_date"]);
+                    neaAitisiData.apply_date = FormatDate(dataReader["apply_date"]);
+                    neaAitisiData.date = FormatDate(dataReader["date"]);
+                    neaAitisiData.arxeiaaitisis = dataReader["arxeiaaitisis"].ToString();
+                    neaAitisiData.billcopy = dataReader["billcopy"].ToString();
+                    neaAitisiData.otherfiles = dataReader["otherfiles"].ToString();
+                    neaAitisiData.completed_date = dataReader["completed_date"].ToString();
+                    neaAitisiData.urgent = dataReader["urgent"].ToString();
+                    neaAitisiData.yde = dataReader["yde"].ToString();
+                    neaAitisiData.endeiksi = dataReader["endeiksi"].ToString();
+                    neaAitisiData.diakopi = dataReader["diakopi"].ToString();
+                    // tropos_oloklirwsis is read from the send_application column, so it always
+                    // mirrors send_application.
+                    neaAitisiData.tropos_oloklirwsis = dataReader["send_application"].ToString();
+                    neaAitisiData.id_pelati = dataReader["id_pelati"].ToString();
+                }
+            }
+            finally
+            {
+                // The reader is not closed before the connection; closing the connection is what
+                // ends it here, on every path.
+                con.Close();
+            }
 
             // Second thing: fill the comboBoxes
             // Create a new connection
@@ -252,8 +265,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             try
             {
                 // portalcommons_conn is the same object for every list below, so each block opens
-                // it only when closed and closes it at its end, leaving it closed for the next
-                // block.
+                // it only when closed and closes it at its end or in its catch, leaving it closed
+                // for the next block.
                 if (con2.State == System.Data.ConnectionState.Closed)
                 {
                     con2.Open();
@@ -279,6 +292,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             }
             catch (Exception ex)
             {
+                con2.Close();
                 // The second argument of MessageBox.Show is the caption, so the exception text
                 // appears in the title bar and the body is only the fixed message.
                 MessageBox.Show("Αδυναμία σύνδεσης με τον server.", ex.ToString());
@@ -311,6 +325,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             }
             catch (Exception ex)
             {
+                con3.Close();
                 MessageBox.Show("Αδυναμία σύνδεσης με τον server.", ex.ToString());
             }
 
@@ -368,6 +383,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             }
             catch (Exception ex)
             {
+                con4.Close();
                 MessageBox.Show("Αδυναμία σύνδεσης με τον server.", ex.ToString());
             }
 
@@ -401,6 +417,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             }
             catch (Exception ex)
             {
+                con5.Close();
                 MessageBox.Show("Αδυναμία σύνδεσης με τον server.", ex.ToString());
             }
         }
@@ -426,8 +443,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 pagia_oxi_toggle.Checked = true;
             }
 
-            // The master agent and link boxes are filled from airithmos_paroxis.
-            master_agent_comboBox.Text = neaAitisiData.airithmos_paroxis;
+            // The link box is filled from airithmos_paroxis.
+            master_agent_comboBox.Text = neaAitisiData.master_agent;
             agent_comboBox.Text = neaAitisiData.agent;
             epwnimia_pelati_Textbox.Text = neaAitisiData.epwnymia;
             kwdikos_simvasis_crmTextbox.Text = neaAitisiData.kwdikos_simvasis_crm;
@@ -478,10 +495,16 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             command.Parameters.AddWithValue("@Date", formattedDateTime);
             command.Parameters.AddWithValue("@Message", sxolia2_Textbox.Text);
             command.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis ?? string.Empty);
-            // Execute the command
-            command.ExecuteNonQuery();
-            // Close the connection
-            con.Close();
+            try
+            {
+                // Execute the command
+                command.ExecuteNonQuery();
+            }
+            finally
+            {
+                // Close the connection
+                con.Close();
+            }
             // Clear the comment box
             sxolia2_Textbox.ResetText();
             // Update the comments table
@@ -515,10 +538,16 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             command.Parameters.AddWithValue("@Date", formattedDateTime);
             command.Parameters.AddWithValue("@Message", sxolia_dromologimenes_Textbox.Text);
             command.Parameters.AddWithValue("@AppId", neaAitisiData.id_aitisis ?? string.Empty);
-            // Execute the command
-            command.ExecuteNonQuery();
-            // Close the connection
-            con.Close();
+            try
+            {
+                // Execute the command
+                command.ExecuteNonQuery();
+            }
+            finally
+            {
+                // Close the connection
+                con.Close();
+            }
             // Clear the comment box
             sxolia_dromologimenes_Textbox.ResetText();
             // Update the comments table
@@ -551,6 +580,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             }
             catch (Exception exc)
             {
+                dbconnect.conn.Close();
                 MessageBox.Show(exc.ToString());
             }
         }
@@ -799,7 +829,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             catch (Exception exc)
             {
                 // Any failure in either update lands here; if command1 succeeded and command2
-                // failed, the application row stays changed.
+                // failed, the application row stays changed. The shared connection is closed so
+                // the next save can open it.
+                dbconnect.conn.Close();
                 MessageBox.Show(exc.ToString());
             }
         }

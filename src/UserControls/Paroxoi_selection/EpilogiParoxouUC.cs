@@ -187,11 +187,12 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
         {
             CreateDynamicPowerButtons();
 
-            // A new panel is built only when none is visible. Adding the shared buttons to it
-            // moves them out of the previous hidden panel, because a control has only one parent.
-            // The hidden panel itself stays in flowLayoutPanel1.
+            // A new panel is built only when none is visible. The previous hidden panel first
+            // gives up the shared buttons, so disposing it leaves them for the new panel.
             if (dynamicFLP == null || !dynamicFLP.Visible)
             {
+                dynamicFLP?.Controls.Clear();
+                dynamicFLP?.Dispose();
                 dynamicFLP = new FlowLayoutPanel
                 {
                     FlowDirection = FlowDirection.TopDown,
