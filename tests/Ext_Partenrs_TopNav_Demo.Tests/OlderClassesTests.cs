@@ -36,9 +36,10 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
         [Fact]
         public void Providers_are_listed_loaded_updated_deleted_and_added()
         {
-            string name = "Πάροχος " + tag, renamed = "Μετονομασία " + tag, added = "Νέος " + tag;
+            string name = "Πάροχος " + tag, renamed = "Μετονομασία " + tag, added = "Νέος " + tag, edited = "Άλλος " + tag;
             Db.Execute("INSERT INTO paroxoi (paroxoi_name, enabled) VALUES (@n, 'true')", ("@n", name));
-            Db.Execute("INSERT INTO AITISEIS (paroxos) VALUES (@n)", ("@n", renamed));
+            long application = Db.Execute("INSERT INTO AITISEIS (paroxos) VALUES (@n)", ("@n", renamed));
+            long other = Db.Execute("INSERT INTO AITISEIS (paroxos) VALUES (@n)", ("@n", edited));
             ParoxoiUserControl paroxoi = null;
             ListView list = null;
             Ui.Run(() =>
@@ -63,10 +64,13 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
                 Assert.Contains(renamed, Names(list));
                 list.Items.Cast<ListViewItem>().Single(i => i.Text == renamed).Selected = true;
                 Ui.Call(paroxoi, "listView1_ItemActivate", list, EventArgs.Empty);
+                Ui.Field<CustomTextbox>(paroxoi, "onomaTextBox").Texts = edited;
             });
             Ui.Messages(() => Ui.Run(() => Ui.Click(paroxoi, "deleteButton")));
             Assert.Null(Db.Row("SELECT * FROM paroxoi WHERE paroxoi_name = @n", ("@n", renamed)));
             Assert.Null(Db.Row("SELECT * FROM AITISEIS WHERE paroxos = @n", ("@n", renamed)));
+            Assert.Equal("Διεγραμμένοι", Db.Row("SELECT paroxos FROM AITISEIS WHERE id = @id", ("@id", application))["paroxos"]);
+            Assert.Equal(edited, Db.Row("SELECT paroxos FROM AITISEIS WHERE id = @id", ("@id", other))["paroxos"]);
             Ui.Run(() => Assert.DoesNotContain(renamed, Names(list)));
 
             Ui.WhenOpen<ProsthikiParoxouDialog>(dialog =>
@@ -117,6 +121,15 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
             }
             Assert.Null(Db.Row("SELECT * FROM eggrafes WHERE epwnymia = @n", ("@n", name)));
 
+            var failed = Ui.Messages(() => Ui.Run(() =>
+            {
+                foreach (var (f, v) in valid) Ui.Field<CustomTextbox>(screen, f).Texts = v;
+                Ui.Field<CustomTextbox>(screen, "epwnymiatextBox").Texts = name + new string('α', 300);
+                Ui.Click(screen, "prosthikipelatiBtn");
+            }));
+            Assert.StartsWith("Αδυναμία σύνδεσης με τον server.", Assert.Single(failed));
+            Ui.Run(() => Assert.False(panel.IsDisposed));
+
             var done = Ui.Messages(() => Ui.Run(() =>
             {
                 foreach (var (f, v) in valid) Ui.Field<CustomTextbox>(screen, f).Texts = v;
@@ -155,10 +168,19 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
             var shown = Ui.Messages(() => Ui.Run(() =>
             {
                 Ui.Field<CustomTextbox>(dialog, "epwnymiaTextBox").Texts = renamed;
+                Ui.Field<CustomTextbox>(dialog, "tilefwnoTextbox").Texts = "210999";
+                Ui.Click(dialog, "updateButton");
+            }));
+            Assert.Equal(new[] { "Παρακαλώ εισάγετε έγκυρο τηλέφωνο (10 ψηφία)." }, shown);
+            Assert.Equal(DialogResult.None, Ui.Run(() => dialog.DialogResult));
+
+            shown = Ui.Messages(() => Ui.Run(() =>
+            {
                 Ui.Field<CustomTextbox>(dialog, "tilefwnoTextbox").Texts = "2109999999";
                 Ui.Click(dialog, "updateButton");
             }));
             Assert.Equal(new[] { "Επιτυχής ενημέρωση πελάτη." }, shown);
+            Assert.Equal(DialogResult.OK, Ui.Run(() => dialog.DialogResult));
             var row = Db.Row("SELECT * FROM eggrafes WHERE id = @id", ("@id", id));
             Assert.Equal(renamed, row["epwnymia"]);
             Assert.Equal("2109999999", row["tilefwno"]);
@@ -216,6 +238,8 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
             var row = Db.Row("SELECT * FROM users WHERE username = @u", ("@u", username));
             Assert.Equal("Γιάννης", row["onoma"]);
             Assert.Equal("2101234567", row["tilefwno"]);
+            Assert.NotEqual("", row["passwords"]);
+            Assert.DoesNotContain("secret1", row["passwords"]);
             Ui.Run(() => Assert.True(panel.IsDisposed));
         }
 

@@ -78,7 +78,7 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
                 Assert.Equal(5, agent.Tag);
                 var master = root.Nodes[3];
                 Assert.Equal(new[] { "MN-102", "MN-103" }, master.Nodes.Cast<TreeNode>().Select(n => n.Text));
-                Assert.All(new[] { master, master.Nodes[0], master.Nodes[1] }, n => Assert.Equal(100, n.Tag));
+                Assert.All(new[] { master, master.Nodes[0], master.Nodes[1] }, n => Assert.Equal("100", n.Tag));
 
                 var theme = Ui.Field<Button>(dentro, "themeButton");
                 theme.PerformClick();

@@ -99,9 +99,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
                     int? parentId = row["parent_id"] as int?;
 
                     var node = new TreeNode(userCode);
-                    // Master nodes carry 100 instead of their id; the draw handler checks this tag
-                    // to draw them in the plain theme text colour rather than a level colour.
-                    node.Tag = 100;
+                    // Master nodes carry the text "100" instead of their id; the draw handler checks
+                    // this tag to draw them in the plain theme text colour rather than a level colour.
+                    node.Tag = "100";
                     nodeDict[id] = node;
 
                     if (parentId.HasValue && nodeDict.ContainsKey(parentId.Value))
@@ -123,8 +123,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
         {           
             DataTable dataTable = new DataTable();
             DataTable dataTable2 = new DataTable();
-            // Opens and closes the shared portal connection on each call; an exception before
-            // Close leaves it open for the next caller.
+            // Opens and closes the shared portal connection on each call; the finally closes it
+            // for the next caller even when the procedure fails.
             MySqlConnection connection = dbconnect.portalcommons_conn;
             using (MySqlCommand command = new MySqlCommand(procedureName, connection))
             {
@@ -136,12 +136,17 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
                 }
 
                 connection.Open();
-
-                using (MySqlDataReader reader = command.ExecuteReader())
+                try
                 {
-                    dataTable.Load(reader);
+                    using (MySqlDataReader reader = command.ExecuteReader())
+                    {
+                        dataTable.Load(reader);
+                    }
                 }
-                connection.Close();
+                finally
+                {
+                    connection.Close();
+                }
             }
 
             return dataTable;
@@ -153,7 +158,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
             DataTable dataTable2 = new DataTable();
             // Connection to the master database named by the signed-in user's server and database
             // fields.
-            MySqlConnection connection = dbconnect.variables_conn(model.masters_server, model.masters_db);
+            using (MySqlConnection connection = dbconnect.variables_conn(model.masters_server, model.masters_db))
             using (MySqlCommand command = new MySqlCommand(procedureName, connection))
             {
                 command.CommandType = CommandType.StoredProcedure;
@@ -210,9 +215,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
             backColor = e.Node.IsSelected == true
                 ? SystemColors.Highlight
                 : usersTreeView.BackColor;
-            // Tag is compared as text, so any portal record whose id is 100 is also drawn as a
-            // master node.
-            if (e.Node.Tag.ToString() == "100")
+            // Portal nodes carry their id as a number, so only master nodes match the text "100".
+            if (e.Node.Tag as string == "100")
             {
                 if (Themes.LightTheme) { textColor = Themes.blackForeColor; }
                 else { textColor = Themes.lightForeColor; }

@@ -33,8 +33,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         public EditPelatiDialog(ListView listView, CustomButton editbutton1, CustomTextbox epwnTextBox1, CustomTextbox tilTextBox1, CustomTextbox afmTextBox1, string epwnymiaTextbox, string tilTextbox, string AFMTextbox, string ID, string rghts, string uname, Panel form1UCpanel, UserModel model)
         {
             InitializeComponent();
-            // Set the appropriate DialogResult values for your buttons
-            updateButton.DialogResult = DialogResult.OK;
+            // Set the appropriate DialogResult values for your buttons; the update sets OK itself
+            // once the customer is saved
             deleteButton.DialogResult = DialogResult.Cancel;
             cancelButton.DialogResult = DialogResult.Cancel;
             _model = model;
@@ -49,6 +49,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             id = ID;
             rights = rghts;
             username = uname;
+            form1UserControlPanel = form1UCpanel;
             SetTextboxesText();
 
         }
@@ -85,7 +86,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
             try
             {
-                MySqlConnection conn = new MySqlConnection(Settings.Default.dbinfo);
+                using MySqlConnection conn = new MySqlConnection(Settings.Default.dbinfo);
                 conn.Open();
 
                 MySqlCommand cmd = new MySqlCommand("UPDATE eggrafes SET epwnymia = @epwnymia," +
@@ -97,10 +98,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 cmd.ExecuteNonQuery();
                 conn.Close();
                 MessageBox.Show("Επιτυχής ενημέρωση πελάτη.");
+                DialogResult = DialogResult.OK;
             }
-            catch
+            catch (Exception exc)
             {
-                MessageBox.Show("Αδυναμία σύνδεσης με τον server.");
+                MessageBox.Show("Αδυναμία σύνδεσης με τον server." + exc.Message);
             }
             finally
             {
@@ -125,7 +127,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
             try
             {
-                MySqlConnection conn = new MySqlConnection(Settings.Default.dbinfo);
+                using MySqlConnection conn = new MySqlConnection(Settings.Default.dbinfo);
                 conn.Open();
 
                 MySqlCommand cmd = new MySqlCommand("DELETE FROM eggrafes" +
@@ -135,9 +137,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 conn.Close();
                 MessageBox.Show("Επιτυχής διαγραφη πελάτη.");
             }
-            catch
+            catch (Exception exc)
             {
-                MessageBox.Show("Αδυναμία σύνδεσης με τον server.");
+                MessageBox.Show("Αδυναμία σύνδεσης με τον server." + exc.Message);
             }
             finally
             {

@@ -30,7 +30,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         public void Init(ListView listView1)
         {
             listView1.Items.Clear();
-            var conn = new MySqlConnection(Settings.Default.dbinfo);
+            using var conn = new MySqlConnection(Settings.Default.dbinfo);
             conn.Open();
             MySqlCommand cmd = new MySqlCommand("SELECT id, epwnymia FROM eggrafes ORDER BY epwnymia", conn);
             using (var reader = cmd.ExecuteReader())

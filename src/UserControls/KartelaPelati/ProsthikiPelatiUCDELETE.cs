@@ -300,7 +300,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             // ==========================================
             KartelaPelatiUC kpucobj = new KartelaPelatiUC(rights, username, form1UserControlPanel, this.model1);  // φέρνω το listview της αρχικής οθόνης
             // The connection string comes from the application setting dbinfo.
-            MySqlConnection connection2 = new MySqlConnection(Ext_Partenrs_TopNav_Demo.Properties.Settings.Default.dbinfo);
+            using MySqlConnection connection2 = new MySqlConnection(Ext_Partenrs_TopNav_Demo.Properties.Settings.Default.dbinfo);
             try
             {
                 // A newly created connection starts Closed, so this branch always opens it here.
@@ -328,13 +328,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 command2.ExecuteNonQuery();
 
                 connection2.Close();
-            }
-            catch (Exception ex3)
-            {
-                Console.WriteLine("Αδυναμία σύνδεσης με τον server.", ex3);
-            }
-            finally
-            {
+
                 MessageBox.Show("Επιτυχής προσθήκη πελάτη.");
                 // The list handed to the constructor is passed on, so the screen's own list is
                 // reloaded rather than a new one.
@@ -342,6 +336,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 // Closing happens by disposing the panel handed to the constructor. This runs
                 // after the list refresh, so the refresh is not tied to a disposed panel.
                 panelpanel.Dispose();
+            }
+            catch (Exception ex3)
+            {
+                // A failed insert keeps the screen open with what was entered.
+                MessageBox.Show("Αδυναμία σύνδεσης με τον server." + ex3.Message);
             }
         }
 

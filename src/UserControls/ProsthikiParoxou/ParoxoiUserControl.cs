@@ -33,7 +33,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
         public static void Init(ListView listView1)
         {
             listView1.Items.Clear(); //clearing listview from previous records
-            var conn = new MySqlConnection(Settings.Default.dbinfo);
+            using var conn = new MySqlConnection(Settings.Default.dbinfo);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             // The placeholder provider that stands in for deleted ones is kept out of the list so
@@ -56,7 +56,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
         /// </summary>
         private void listView1_ItemActivate(object sender, EventArgs e)
         {
-            var conn = new MySqlConnection(Settings.Default.dbinfo);
+            using var conn = new MySqlConnection(Settings.Default.dbinfo);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             // The id lives in the tooltip set by Init, so reloading the list keeps selection and
@@ -108,7 +108,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
                 enabled = "false";
             }
              
-            var conn = new MySqlConnection(Settings.Default.dbinfo);
+            using var conn = new MySqlConnection(Settings.Default.dbinfo);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
             string id = listView1.SelectedItems[0].ToolTipText.ToString(); //Get id from toolip
@@ -139,7 +139,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
                 return;
             }
 
-            var conn = new MySqlConnection(Settings.Default.dbinfo);
+            using var conn = new MySqlConnection(Settings.Default.dbinfo);
             conn.Open();
             // Both statements run without a transaction, so if the second fails the provider is
             // already gone and its applications keep the old name.
@@ -149,13 +149,13 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
             cmd.Parameters.AddWithValue("@id", id);
             cmd.ExecuteNonQuery();
 
-            // Applications reference the provider by name, not id, so the match uses the name
-            // shown in the textbox, which may have been edited since the row was loaded.
+            // Applications reference the provider by name, not id, so the match uses the name of
+            // the selected row as loaded, not the textbox, which may have been edited since.
             MySqlCommand cmd1 = conn.CreateCommand();
-            // This must run on the same open connection before Close; it sets the literal
-            // 'deleted', while Init hides rows named 'Διεγραμμένοι'.
-            cmd1.CommandText = "UPDATE AITISEIS SET paroxos = 'deleted' WHERE paroxos = @name ";
-            cmd1.Parameters.AddWithValue("@name", onomaTextBox.Texts);
+            // This must run on the same open connection before Close; it moves them to the
+            // placeholder provider 'Διεγραμμένοι', which Init hides.
+            cmd1.CommandText = "UPDATE AITISEIS SET paroxos = 'Διεγραμμένοι' WHERE paroxos = @name ";
+            cmd1.Parameters.AddWithValue("@name", listView1.SelectedItems[0].Text);
             cmd1.ExecuteNonQuery();
 
             conn.Close();

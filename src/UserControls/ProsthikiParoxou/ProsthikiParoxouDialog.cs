@@ -29,7 +29,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
 
         private void okButton_Click(object sender, EventArgs e)
         {
-            var conn = new MySqlConnection(Settings.Default.dbinfo);
+            using var conn = new MySqlConnection(Settings.Default.dbinfo);
             conn.Open();
             MySqlCommand cmd = new MySqlCommand("INSERT INTO paroxoi (paroxoi_name, enabled) VALUES (@name, @enabled)", conn);
             cmd.Parameters.AddWithValue("@name", onomaTextBox.Texts);

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 using MySqlConnector;
 
@@ -96,7 +97,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes
 
                 MySqlCommand command = new MySqlCommand("INSERT INTO users (username, passwords, rights, enabled, onoma, epwnymo, tilefwno, email) VALUES (@username, @passwords, @rights, @enabled, @onoma, @epwnymo, @tilefwno, @email)", conn);
                 command.Parameters.AddWithValue("@username", usernameTextBox.Texts);
-                command.Parameters.AddWithValue("@passwords", passwordTextBox.Texts);
+                command.Parameters.AddWithValue("@passwords", HashPassword(passwordTextBox.Texts));
                 command.Parameters.AddWithValue("@rights", loggedinuser);
                 command.Parameters.AddWithValue("@enabled", enab);
                 command.Parameters.AddWithValue("@onoma", onomatextBox.Texts);
@@ -114,7 +115,28 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes
             {
                 MessageBox.Show("Αδυναμία σύνδεσης με τον server." + exc.Message);
             }
+            finally
+            {
+                conn.Dispose();
+            }
 
+        }
+
+        /// <summary>
+        /// What the users table keeps instead of the password: a salted PBKDF2 (SHA-256) hash, as
+        /// iterations:salt:hash with salt and hash in Base64.
+        /// </summary>
+        private static string HashPassword(string password)
+        {
+            byte[] salt = new byte[16];
+            using (var random = RandomNumberGenerator.Create())
+            {
+                random.GetBytes(salt);
+            }
+            using (var pbkdf2 = new Rfc2898DeriveBytes(password, salt, 100000, HashAlgorithmName.SHA256))
+            {
+                return "100000:" + Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
         }
     }
 }
