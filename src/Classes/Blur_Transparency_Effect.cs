@@ -18,9 +18,9 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
         {
             ACCENT_DISABLED = 0,
             ACCENT_ENABLE_GRADIENT = 1,
-            ACCENT_ENABLE_TRANSPARENTGRADIENT = 5,
-            ACCENT_ENABLE_BLURBEHIND = 5,
-            ACCENT_ENABLE_ACRYLICBLURBEHIND = 3,
+            ACCENT_ENABLE_TRANSPARENTGRADIENT = 2,
+            ACCENT_ENABLE_BLURBEHIND = 3,
+            ACCENT_ENABLE_ACRYLICBLURBEHIND = 4,
             ACCENT_INVALID_STATE = 5
         }
 

@@ -19,8 +19,8 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
 
 
         /// <summary>
-        /// Reads parent_id for the user from the portal commons users table; the reader is left
-        /// open afterwards.
+        /// Reads parent_id for the user from the portal commons users table; the reader and both
+        /// connections are closed afterwards.
         /// </summary>
         public MasterAgent(string userid, string server, string database)
         {
@@ -44,9 +44,6 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
 
                 parentid = reader["parent_id"].ToString();
             }
-
-                // The parent id is shown in a message box every time a row exists.
-                MessageBox.Show(parentid + " mesg");
             }
             else
             {
@@ -66,6 +63,10 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                 parentid = reader["parentid"].ToString();
             }
             }
+
+            reader.Close();
+            conn.Close();
+            conn2.Dispose();
 
 
 
@@ -92,8 +93,8 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                 // agent never ends.
                 while (true)
                 {
-                    // The shared connection may already be open from the constructor, so it is
-                    // opened only when closed.
+                    // The shared connection stays open between passes, so it is opened only when
+                    // closed.
                     if (conn.State == ConnectionState.Closed)
                     {
                         conn.Open();

@@ -869,7 +869,10 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                             {
                                 custombutton.BackColor = lightItemNormalBg;
                                 custombutton.ForeColor = blackForeColor;
-
+                                if (custombutton.Name == "check_afm1_Button")
+                                {
+                                    custombutton.Image = Properties.Resources.icons8_check_30_3_;
+                                }
                             }
                         }
                     }
@@ -1255,11 +1258,11 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                     {
                         if (item2 is Syncfusion.Windows.Forms.Tools.AutoLabel autolabel)
                         {
-                            autolabel.ForeColor = lightForeColor;
+                            autolabel.ForeColor = blackForeColor;
                         }
                         if (item2 is TextBox textbox)
                         {
-                            textbox.ForeColor = lightForeColor;
+                            textbox.ForeColor = blackForeColor;
                             textbox.BackColor = lightFormNormalBg;
                         }
                         if (item2 is ComboBox combobox)

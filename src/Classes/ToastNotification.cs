@@ -89,9 +89,19 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                     // abruptly.
                     if (Opacity <= 0) { fadeOut.Stop(); Close(); }
                 };
+                FormClosed += (fs, fe) => fadeOut.Dispose();
                 fadeOut.Start();
             };
             hold.Start();
+
+            // Closing early, with the close button, stops the timers too, and frees the fonts.
+            FormClosed += (s, e) =>
+            {
+                fadeIn.Dispose();
+                hold.Dispose();
+                lblTitle.Font.Dispose();
+                lblBody.Font.Dispose();
+            };
         }
     }
 

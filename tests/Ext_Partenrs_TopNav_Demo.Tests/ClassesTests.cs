@@ -38,6 +38,14 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
         }
 
         [Fact]
+        public void MasterAgent_reads_the_users_parent_and_leaves_the_shared_connection_closed()
+        {
+            var agent = new MasterAgent("5", Properties.Settings.Default.db_server, "quadatix_master");
+            Assert.Equal("4", agent.parentid);
+            Assert.Equal(ConnectionState.Closed, dbconnect.portalcommons_conn.State);
+        }
+
+        [Fact]
         public void NativeVault_without_its_security_module_reports_it_missing()
         {
             Func<string>[] calls = { NativeVault.GetDbConn, NativeVault.GetConnectionCommons, NativeVault.GetOdin,
