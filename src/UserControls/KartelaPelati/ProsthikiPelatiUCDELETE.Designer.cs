@@ -884,9 +884,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             autoLabel79.ForeColor = Color.DimGray;
             autoLabel79.Location = new Point(82, 69);
             autoLabel79.Name = "autoLabel79";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeHeronFields();
+            InitializeHeronGasFields();
+            InitializeCustomerFields();
         }
 
         #endregion

@@ -7,7 +7,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         #region Component Designer generated code
 
 
-        private void InitializeComponentPart3()
+        private void InitializeHeronGasFields()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProsthikiPelatiUCDELETE));
             this.autoLabel32.BackColor = System.Drawing.Color.Transparent;

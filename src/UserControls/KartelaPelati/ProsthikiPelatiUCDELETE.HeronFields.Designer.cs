@@ -8,7 +8,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeHeronFields()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProsthikiPelatiUCDELETE));
             this.autoLabel79.Size = new System.Drawing.Size(61, 25);

@@ -17,7 +17,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         /// Sets the remaining properties and adds the controls before ResumeLayout and EndInit, so
         /// layout runs once with every value in place.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeCustomerFields()
         {
             this.autoLabel74.Text = "Στοιχεία καταναλωτή:";
             this.autoLabel66.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
