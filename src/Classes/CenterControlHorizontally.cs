@@ -31,7 +31,7 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
             controlToCenter.Left = Math.Max(0, newLeft);
         }
 
-        public static void CenterVerticlly(this Control controlToCenter, Control containerControl)
+        public static void CenterVertically(this Control controlToCenter, Control containerControl)
         {
             if (controlToCenter == null || containerControl == null)
                 return;
@@ -39,7 +39,7 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
             int newTop = (containerControl.Height - controlToCenter.Height) / 2;
             controlToCenter.Top = Math.Max(0, newTop);
         }
-        public static void CenterVerticllyWithAnchors(this Control controlToCenter, Control containerControl)
+        public static void CenterVerticallyWithAnchors(this Control controlToCenter, Control containerControl)
         {
             if (controlToCenter == null || containerControl == null)
                 return;

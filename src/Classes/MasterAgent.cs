@@ -28,11 +28,11 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
             MySqlConnection conn = dbconnect.portalcommons_conn;
             MySqlConnection conn2 = dbconnect.variables_conn(server, database);
             conn.Open();
-            string children = "SELECT * FROM users WHERE id = @userid";
+            string query = "SELECT * FROM users WHERE id = @userid";
 
 
 
-            MySqlCommand cmd = new MySqlCommand(children, conn);
+            MySqlCommand cmd = new MySqlCommand(query, conn);
             cmd.Parameters.AddWithValue("@userid", userid);
             
             MySqlDataReader reader = cmd.ExecuteReader();

@@ -38,7 +38,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel6;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox textbox9;
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel9;
-        private System.Windows.Forms.PictureBox copy_email;
+        private System.Windows.Forms.PictureBox crm_usercode_copy;
         private System.Windows.Forms.TextBox onomatextBox;
         private System.Windows.Forms.TextBox epwnymoTextbox;
         private System.Windows.Forms.TextBox kwdikostextBox;
@@ -51,7 +51,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
         private System.Windows.Forms.TextBox zenith_passwordtextBox;
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox customTextbox1;
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel10;
-        private System.Windows.Forms.PictureBox zenith_possword_copy;
+        private System.Windows.Forms.PictureBox zenith_password_copy;
         private System.Windows.Forms.PictureBox new_crm_username_copy;
 
         [DllImport("user32.dll")]
@@ -118,7 +118,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
 
         //copy zenith password 
-        private void zenith_possword_copy_Click(object sender, EventArgs e)
+        private void zenith_password_copy_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(this.zenith_passwordtextBox.Text))
             {
@@ -128,7 +128,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             Clipboard.SetText(this.zenith_passwordtextBox.Text);
             if (Clipboard.GetText() == this.zenith_passwordtextBox.Text)
             {
-                ToolTip.SetToolTip(this.zenith_possword_copy, "Copied: " + this.zenith_passwordtextBox.Text);
+                ToolTip.SetToolTip(this.zenith_password_copy, "Copied: " + this.zenith_passwordtextBox.Text);
             }
 
         }
@@ -149,7 +149,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
         }
 
         //copy crm usercode
-        private void copy_email_Click(object sender, EventArgs e)
+        private void crm_usercode_copy_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(this.crm_usercodeTextbox.Text))
             {
@@ -159,7 +159,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             Clipboard.SetText(this.crm_usercodeTextbox.Text);
             if (Clipboard.GetText() == this.crm_usercodeTextbox.Text)
             {
-                ToolTip.SetToolTip(this.copy_email, "Copied: " + this.crm_usercodeTextbox.Text);
+                ToolTip.SetToolTip(this.crm_usercode_copy, "Copied: " + this.crm_usercodeTextbox.Text);
             }
         }
 
@@ -298,7 +298,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.tilefwnoTextbox = new System.Windows.Forms.TextBox();
             this.kinitoTextbox = new System.Windows.Forms.TextBox();
             this.emailtextBox = new System.Windows.Forms.TextBox();
-            this.copy_email = new System.Windows.Forms.PictureBox();
+            this.crm_usercode_copy = new System.Windows.Forms.PictureBox();
             this.zenith_passwordtextBox = new System.Windows.Forms.TextBox();
             this.autoLabel10 = new Syncfusion.Windows.Forms.Tools.AutoLabel();
             this.customTextbox1 = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox();
@@ -311,10 +311,10 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.textbox3 = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox();
             this.textbox2 = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox();
             this.textbox1 = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomTextbox();
-            this.zenith_possword_copy = new System.Windows.Forms.PictureBox();
+            this.zenith_password_copy = new System.Windows.Forms.PictureBox();
             this.new_crm_username_copy = new System.Windows.Forms.PictureBox();
-            ((System.ComponentModel.ISupportInitialize)(this.copy_email)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.zenith_possword_copy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crm_usercode_copy)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zenith_password_copy)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.new_crm_username_copy)).BeginInit();
             this.SuspendLayout();
             // 
@@ -535,18 +535,18 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.emailtextBox.Size = new System.Drawing.Size(275, 22);
             this.emailtextBox.TabIndex = 166;
             // 
-            // copy_email
+            // crm_usercode_copy
             // 
-            this.copy_email.BackColor = System.Drawing.Color.Transparent;
-            this.copy_email.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.copy_email.Image = global::Ext_Partenrs_TopNav_Demo.Properties.Resources.icons8_copy_22_1_;
-            this.copy_email.Location = new System.Drawing.Point(411, 340);
-            this.copy_email.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
-            this.copy_email.Name = "copy_email";
-            this.copy_email.Size = new System.Drawing.Size(26, 25);
-            this.copy_email.TabIndex = 157;
-            this.copy_email.TabStop = false;
-            this.copy_email.Click += new System.EventHandler(this.copy_email_Click);
+            this.crm_usercode_copy.BackColor = System.Drawing.Color.Transparent;
+            this.crm_usercode_copy.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.crm_usercode_copy.Image = global::Ext_Partenrs_TopNav_Demo.Properties.Resources.icons8_copy_22_1_;
+            this.crm_usercode_copy.Location = new System.Drawing.Point(411, 340);
+            this.crm_usercode_copy.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.crm_usercode_copy.Name = "crm_usercode_copy";
+            this.crm_usercode_copy.Size = new System.Drawing.Size(26, 25);
+            this.crm_usercode_copy.TabIndex = 157;
+            this.crm_usercode_copy.TabStop = false;
+            this.crm_usercode_copy.Click += new System.EventHandler(this.crm_usercode_copy_Click);
             // 
             // zenith_passwordtextBox
             // 
@@ -814,18 +814,18 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.textbox1.Texts = "";
             this.textbox1.UnderlinedStyle = false;
             // 
-            // zenith_possword_copy
+            // zenith_password_copy
             // 
-            this.zenith_possword_copy.BackColor = System.Drawing.Color.Transparent;
-            this.zenith_possword_copy.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.zenith_possword_copy.Image = global::Ext_Partenrs_TopNav_Demo.Properties.Resources.icons8_copy_22_1_;
-            this.zenith_possword_copy.Location = new System.Drawing.Point(411, 283);
-            this.zenith_possword_copy.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
-            this.zenith_possword_copy.Name = "zenith_possword_copy";
-            this.zenith_possword_copy.Size = new System.Drawing.Size(26, 25);
-            this.zenith_possword_copy.TabIndex = 170;
-            this.zenith_possword_copy.TabStop = false;
-            this.zenith_possword_copy.Click += new System.EventHandler(this.zenith_possword_copy_Click);
+            this.zenith_password_copy.BackColor = System.Drawing.Color.Transparent;
+            this.zenith_password_copy.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.zenith_password_copy.Image = global::Ext_Partenrs_TopNav_Demo.Properties.Resources.icons8_copy_22_1_;
+            this.zenith_password_copy.Location = new System.Drawing.Point(411, 283);
+            this.zenith_password_copy.Margin = new System.Windows.Forms.Padding(4, 3, 4, 3);
+            this.zenith_password_copy.Name = "zenith_password_copy";
+            this.zenith_password_copy.Size = new System.Drawing.Size(26, 25);
+            this.zenith_password_copy.TabIndex = 170;
+            this.zenith_password_copy.TabStop = false;
+            this.zenith_password_copy.Click += new System.EventHandler(this.zenith_password_copy_Click);
             // 
             // new_crm_username_copy
             // 
@@ -847,7 +847,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.BackColor = System.Drawing.Color.FromArgb(28, 34, 50);
             this.ClientSize = new System.Drawing.Size(471, 622);
             this.Controls.Add(this.new_crm_username_copy);
-            this.Controls.Add(this.zenith_possword_copy);
+            this.Controls.Add(this.zenith_password_copy);
             this.Controls.Add(this.zenith_passwordtextBox);
             this.Controls.Add(this.customTextbox1);
             this.Controls.Add(this.autoLabel10);
@@ -860,7 +860,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.Controls.Add(this.kwdikostextBox);
             this.Controls.Add(this.epwnymoTextbox);
             this.Controls.Add(this.onomatextBox);
-            this.Controls.Add(this.copy_email);
+            this.Controls.Add(this.crm_usercode_copy);
             this.Controls.Add(this.textbox9);
             this.Controls.Add(this.autoLabel9);
             this.Controls.Add(this.textbox8);
@@ -885,8 +885,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.Name = "Agent_MasterAgent_info";
             this.Text = "Στοιχεία Χρήστη";
             this.Load += new System.EventHandler(this.Agent_MasterAgent_info_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.copy_email)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.zenith_possword_copy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.crm_usercode_copy)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zenith_password_copy)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.new_crm_username_copy)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -93,7 +93,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.eisagwgi_sxoliou_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.autoLabel29 = new Syncfusion.Windows.Forms.Tools.AutoLabel();
             this.sxolia_dromologimenes_Textbox = new System.Windows.Forms.TextBox();
-            this.eisagwgi_sxoliou_drologimenes_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
+            this.eisagwgi_sxoliou_dromologimenes_Button = new Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton();
             this.timer1 = new System.Windows.Forms.Timer(this.components);
             this.SuspendLayout();
             // 
@@ -943,25 +943,25 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.sxolia_dromologimenes_Textbox.Size = new System.Drawing.Size(330, 60);
             this.sxolia_dromologimenes_Textbox.TabIndex = 48;
             // 
-            // eisagwgi_sxoliou_drologimenes_Button
+            // eisagwgi_sxoliou_dromologimenes_Button
             // 
-            this.eisagwgi_sxoliou_drologimenes_Button.BackColor = System.Drawing.Color.FromArgb(28, 34, 50);
-            this.eisagwgi_sxoliou_drologimenes_Button.BackgroundColor = System.Drawing.Color.FromArgb(28, 34, 50);
-            this.eisagwgi_sxoliou_drologimenes_Button.BorderColor = System.Drawing.Color.FromArgb(55, 61, 77);
-            this.eisagwgi_sxoliou_drologimenes_Button.BorderRadius = 5;
-            this.eisagwgi_sxoliou_drologimenes_Button.BorderSize = 1;
-            this.eisagwgi_sxoliou_drologimenes_Button.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.eisagwgi_sxoliou_drologimenes_Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.eisagwgi_sxoliou_drologimenes_Button.Font = new System.Drawing.Font("Segoe UI", 10F);
-            this.eisagwgi_sxoliou_drologimenes_Button.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.eisagwgi_sxoliou_drologimenes_Button.Location = new System.Drawing.Point(1000, 634);
-            this.eisagwgi_sxoliou_drologimenes_Button.Name = "eisagwgi_sxoliou_drologimenes_Button";
-            this.eisagwgi_sxoliou_drologimenes_Button.Size = new System.Drawing.Size(160, 32);
-            this.eisagwgi_sxoliou_drologimenes_Button.TabIndex = 49;
-            this.eisagwgi_sxoliou_drologimenes_Button.Text = "Εισαγωγή σχολίου";
-            this.eisagwgi_sxoliou_drologimenes_Button.TextColor = System.Drawing.Color.WhiteSmoke;
-            this.eisagwgi_sxoliou_drologimenes_Button.UseVisualStyleBackColor = false;
-            this.eisagwgi_sxoliou_drologimenes_Button.Click += new System.EventHandler(this.eisagwgi_sxoliou_drologimenes_Button_Click);
+            this.eisagwgi_sxoliou_dromologimenes_Button.BackColor = System.Drawing.Color.FromArgb(28, 34, 50);
+            this.eisagwgi_sxoliou_dromologimenes_Button.BackgroundColor = System.Drawing.Color.FromArgb(28, 34, 50);
+            this.eisagwgi_sxoliou_dromologimenes_Button.BorderColor = System.Drawing.Color.FromArgb(55, 61, 77);
+            this.eisagwgi_sxoliou_dromologimenes_Button.BorderRadius = 5;
+            this.eisagwgi_sxoliou_dromologimenes_Button.BorderSize = 1;
+            this.eisagwgi_sxoliou_dromologimenes_Button.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.eisagwgi_sxoliou_dromologimenes_Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.eisagwgi_sxoliou_dromologimenes_Button.Font = new System.Drawing.Font("Segoe UI", 10F);
+            this.eisagwgi_sxoliou_dromologimenes_Button.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.eisagwgi_sxoliou_dromologimenes_Button.Location = new System.Drawing.Point(1000, 634);
+            this.eisagwgi_sxoliou_dromologimenes_Button.Name = "eisagwgi_sxoliou_dromologimenes_Button";
+            this.eisagwgi_sxoliou_dromologimenes_Button.Size = new System.Drawing.Size(160, 32);
+            this.eisagwgi_sxoliou_dromologimenes_Button.TabIndex = 49;
+            this.eisagwgi_sxoliou_dromologimenes_Button.Text = "Εισαγωγή σχολίου";
+            this.eisagwgi_sxoliou_dromologimenes_Button.TextColor = System.Drawing.Color.WhiteSmoke;
+            this.eisagwgi_sxoliou_dromologimenes_Button.UseVisualStyleBackColor = false;
+            this.eisagwgi_sxoliou_dromologimenes_Button.Click += new System.EventHandler(this.eisagwgi_sxoliou_dromologimenes_Button_Click);
             // 
             // timer1
             // 
@@ -974,7 +974,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.AutoScroll = true;
             this.BackColor = System.Drawing.Color.FromArgb(20, 24, 36);
-            this.Controls.Add(this.eisagwgi_sxoliou_drologimenes_Button);
+            this.Controls.Add(this.eisagwgi_sxoliou_dromologimenes_Button);
             this.Controls.Add(this.sxolia_dromologimenes_Textbox);
             this.Controls.Add(this.autoLabel29);
             this.Controls.Add(this.eisagwgi_sxoliou_Button);
@@ -1132,7 +1132,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
         private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton eisagwgi_sxoliou_Button;
         private Syncfusion.Windows.Forms.Tools.AutoLabel autoLabel29;
         private System.Windows.Forms.TextBox sxolia_dromologimenes_Textbox;
-        private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton eisagwgi_sxoliou_drologimenes_Button;
+        private Ext_Partenrs_TopNav_Demo.Classes.Customs.CustomButton eisagwgi_sxoliou_dromologimenes_Button;
         private System.Windows.Forms.Timer timer1;
     }
 }

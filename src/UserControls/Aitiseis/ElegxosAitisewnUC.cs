@@ -521,7 +521,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
         /// <summary>
         /// Same as the comment button above, but reads the routed view's comment box.
         /// </summary>
-        private void eisagwgi_sxoliou_drologimenes_Button_Click(object sender, EventArgs e)
+        private void eisagwgi_sxoliou_dromologimenes_Button_Click(object sender, EventArgs e)
         {
             DateTime currentDate = DateTime.Now;
             string formattedDateTime = currentDate.ToString("yyyy-MM-dd HH:mm:ss");

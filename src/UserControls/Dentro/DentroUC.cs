@@ -61,7 +61,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
             // The same procedure and parameters run against the portal database and then the
             // master database; portal rows are placed first so master rows can hang under them.
             DataTable resultTable = GetDataFromStoredProcedure("list_childs", parameters);
-            DataTable resultTable_2 = GetDataFromStoredProcedure2("list_childs", parameters);
+            DataTable masterResultTable = GetDataFromMasterStoredProcedure("list_childs", parameters);
 
                 // Keyed by record id across both result sets, so a master row with the same id as
                 // a portal row replaces its dictionary entry and later children attach to the
@@ -92,7 +92,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
                     }
                 }
 
-                foreach (DataRow row in resultTable_2.Rows)
+                foreach (DataRow row in masterResultTable.Rows)
                 {
                     int id = Convert.ToInt32(row["id"]);
                     string userCode = row["user_code"].ToString();
@@ -152,7 +152,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
             return dataTable;
         }
 
-        public DataTable GetDataFromStoredProcedure2(string procedureName, params MySqlParameter[] parameters)
+        public DataTable GetDataFromMasterStoredProcedure(string procedureName, params MySqlParameter[] parameters)
         {
             DataTable dataTable = new DataTable();
             DataTable dataTable2 = new DataTable();

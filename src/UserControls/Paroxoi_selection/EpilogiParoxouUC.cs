@@ -24,7 +24,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
         int _paddingleft = 42;
         private form1 _form;
         private SfButton revmadynamicbtn;
-        private SfButton areiodynamicbtn;
+        private SfButton aeriodynamicbtn;
         private FlowLayoutPanel dynamicFLP;
         bool _draft_Edit;
         string _id_aitisis_cellValue;
@@ -55,7 +55,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
 
         void CreateButtonForeachParoxo()
         {
-            var k = 186;
+            var panelWidth = 186;
             int count = 1;
             // Splits on ',' with no trimming, so a name only gets its logo when it matches
             // "Zenith", "Ήρων" or "Φυσικό Αέριο" exactly; any other entry still gets a clickable
@@ -112,8 +112,8 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
                 };
                 // The panel grows by each button's width from a base of 186. For example, two
                 // suppliers give 186 + 225 + 225 = 636.
-                k += paroxos_button.Width;
-                flowLayoutPanel1.Size = new Size(k, flowLayoutPanel1.Height);
+                panelWidth += paroxos_button.Width;
+                flowLayoutPanel1.Size = new Size(panelWidth, flowLayoutPanel1.Height);
                 flowLayoutPanel1.Controls.Add(paroxos_button);
             }
         }
@@ -123,9 +123,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
         {
             // Tag holds the code stored in power_type ("revma" or "aerio"), and Text holds the
             // Greek label.
-            var dynamicBtnTag = (SfButton)sender;
-            _paroxosData.power_type = dynamicBtnTag.Tag.ToString();
-            _paroxosData.power_name_gr = dynamicBtnTag.Text.ToString();
+            var dynamicBtn = (SfButton)sender;
+            _paroxosData.power_type = dynamicBtn.Tag.ToString();
+            _paroxosData.power_name_gr = dynamicBtn.Text.ToString();
             // Clearing the host panel swaps this selection screen for the new application form in
             // the main window.
             _form1panel.Controls.Clear();
@@ -164,9 +164,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
                 return;
             }
 
-            if (areiodynamicbtn == null)
+            if (aeriodynamicbtn == null)
             {
-                areiodynamicbtn = new SfButton()
+                aeriodynamicbtn = new SfButton()
                 {
                     Size = new Size(197, 36),
                     BackColor = Color.FromArgb(175, 212, 253),
@@ -179,7 +179,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
                     Name = "aerio",
                     Tag = "aerio"
                 };
-                areiodynamicbtn.Click += dynamicbtn_Click;
+                aeriodynamicbtn.Click += dynamicbtn_Click;
             }
         }
 
@@ -206,7 +206,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
             }
 
             dynamicFLP.Controls.Add(revmadynamicbtn);
-            dynamicFLP.Controls.Add(areiodynamicbtn);
+            dynamicFLP.Controls.Add(aeriodynamicbtn);
             flowLayoutPanel1.Controls.Add(dynamicFLP);
         }
 

@@ -40,12 +40,12 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
             // staff cannot edit or delete it.
             cmd.CommandText = "SELECT * FROM paroxoi WHERE paroxoi_name != 'Διεγραμμένοι'";
 
-            var reader11 = cmd.ExecuteReader();
-            while (reader11.Read())
+            var reader = cmd.ExecuteReader();
+            while (reader.Read())
             {
-                ListViewItem IT = new ListViewItem(reader11["paroxoi_name"].ToString());
-                IT.ToolTipText = reader11["id"].ToString();    //hold the id of the provider in the tooltip
-                listView1.Items.Add(IT);
+                ListViewItem item = new ListViewItem(reader["paroxoi_name"].ToString());
+                item.ToolTipText = reader["id"].ToString();    //hold the id of the provider in the tooltip
+                listView1.Items.Add(item);
             }
             conn.Close();
         }
