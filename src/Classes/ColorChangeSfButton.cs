@@ -14,8 +14,8 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
         {
             Color foreColor = Color.WhiteSmoke;
             Color backColor = Dashboard.backgroundDarkGrey;
-            Color hoverBackColor = Color.FromArgb(38, 46, 69);
-            Color pressedBackColor = Color.FromArgb(29, 35, 52);
+            Color hoverBackColor = Themes.darkhoverBg;
+            Color pressedBackColor = Themes.darkpressedBg;
 
             sfButton.ForeColor = foreColor;
             sfButton.BackColor = backColor;

@@ -17,9 +17,8 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
             controlToEnable.Enabled = true;
             controlToEnable.BackColor = enabledBackColor;
 
-            if(controlToEnable is CustomButton)
+            if(controlToEnable is CustomButton button)
             {
-                CustomButton button = (CustomButton)controlToEnable;
                 button.BorderColor = enabledBorderColor;
             }
 
@@ -38,16 +37,14 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
             
             controlToDisable.BackColor = disabledBackColor;
 
-            if (controlToDisable is CustomButton)
+            if (controlToDisable is CustomButton button)
             {
-                CustomButton button = (CustomButton)controlToDisable;
                 button.BorderColor = Color.Red;
 
             }
-            if(controlToDisable is CustomTextbox)
+            if(controlToDisable is CustomTextbox textbox)
             {
-                CustomTextbox button = (CustomTextbox)controlToDisable;
-                button.BorderColor = Color.Red;
+                textbox.BorderColor = Color.Red;
 
             }
             controlToDisable.ForeColor = disabledForeColor;

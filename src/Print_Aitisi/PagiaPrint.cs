@@ -96,8 +96,8 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                     {
                         for (int i = 0; i < originalForm.Fields.Count; i++)
                         {
-                            if (string.Equals(((PdfFieldCollection)originalForm.Fields)[i].Name, name, StringComparison.OrdinalIgnoreCase))
-                                return ((PdfFieldCollection)originalForm.Fields)[i];
+                            if (string.Equals(originalForm.Fields[i].Name, name, StringComparison.OrdinalIgnoreCase))
+                                return originalForm.Fields[i];
                         }
                     }
                     catch { }
@@ -108,9 +108,9 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                         string targetNorm = norm(name);
                         for (int i = 0; i < originalForm.Fields.Count; i++)
                         {
-                            var candidate = ((PdfFieldCollection)originalForm.Fields)[i];
+                            var candidate = originalForm.Fields[i];
                             string cName = candidate.Name ?? string.Empty;
-                            if (norm(cName) == targetNorm) return ((PdfFieldCollection)originalForm.Fields)[i];
+                            if (norm(cName) == targetNorm) return candidate;
                         }
                     }
                     catch { }
@@ -294,7 +294,7 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
                 using (PdfLoadedDocument flatDoc = new PdfLoadedDocument(new MemoryStream(GetMergedBytes(_activeMergedDoc))))
                 {
                     if (flatDoc.Form != null)
-                        ((PdfForm)flatDoc.Form).Flatten = true;
+                        flatDoc.Form.Flatten = true;
                     using (MemoryStream ms2 = new MemoryStream())
                     {
                         flatDoc.Save(ms2);

@@ -90,8 +90,8 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
 
                 // Maps pad coordinates 0–9600 by 0–6000 onto the box. With a 363x227 box, x=4800
                 // gives 181 (181.5 truncated) and y=3000 gives 113.
-                float scaleX = (float)pictureBox1.Width / 9600f;
-                float scaleY = (float)pictureBox1.Height / 6000f;
+                float scaleX = pictureBox1.Width / 9600f;
+                float scaleY = pictureBox1.Height / 6000f;
 
                 int screenX = (int)(pPenData.x * scaleX);
                 int screenY = (int)(pPenData.y * scaleY);

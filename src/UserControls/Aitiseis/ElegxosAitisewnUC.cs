@@ -121,7 +121,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             if (alla_dikaiologitika_checkBox.Checked)
             {
                 alla_dikaiologitika_Button.Enabled = false;
-                alla_dikaiologitika_checkBox.ForeColor = Color.FromArgb(255, 120, 47);
+                alla_dikaiologitika_checkBox.ForeColor = Dashboard.darkOrange;
                 ekkremotita_Button.Enabled = false;
             }
             else
@@ -137,7 +137,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             if (antigrafo_logariasmou_checkBox.Checked)
             {
                 antigrafo_logariasmou_Button.Enabled = false;
-                antigrafo_logariasmou_checkBox.ForeColor = Color.FromArgb(255, 120, 47);
+                antigrafo_logariasmou_checkBox.ForeColor = Dashboard.darkOrange;
                 ekkremotita_Button.Enabled = false;
             }
             else
@@ -846,31 +846,28 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             // control.
             if (_which_view == "elegxos_view")
             {
-                string elegxos_view = "elegxos_desmevmenes";
                 aitiseisbtnname = "Δεσμευμένες αιτήσεις";
                 // Clearing the host panel first leaves the new list as its only child.
                 form1UserControlPanel.Controls.Clear();
-                AitiseisUC allaxthUC = new AitiseisUC(elegxos_view, listaParoxwn, aitiseisbtnname, rights, uname, _id, form1UserControlPanel, model, autoComplete, rememberme, _form, neaAitisiData);
+                AitiseisUC allaxthUC = new AitiseisUC("elegxos_desmevmenes", listaParoxwn, aitiseisbtnname, rights, uname, _id, form1UserControlPanel, model, autoComplete, rememberme, _form, neaAitisiData);
                 allaxthUC.Dock = DockStyle.Fill;
                 allaxthUC.BringToFront();
                 form1UserControlPanel.Controls.Add(allaxthUC);
             }
             else if (_which_view == "kataxwrisi_view")
             {
-                string kataxwrish_desmeymenes = "kataxwrisi_desmevmenes";
                 aitiseisbtnname = "Δεσμευμένες αιτήσεις";
                 form1UserControlPanel.Controls.Clear();
-                AitiseisUC allaxthUC = new AitiseisUC(kataxwrish_desmeymenes, listaParoxwn, aitiseisbtnname, rights, uname, _id, form1UserControlPanel, model, autoComplete, rememberme, _form, neaAitisiData);
+                AitiseisUC allaxthUC = new AitiseisUC("kataxwrisi_desmevmenes", listaParoxwn, aitiseisbtnname, rights, uname, _id, form1UserControlPanel, model, autoComplete, rememberme, _form, neaAitisiData);
                 allaxthUC.Dock = DockStyle.Fill;
                 allaxthUC.BringToFront();
                 form1UserControlPanel.Controls.Add(allaxthUC);
             }
             else if (_which_view == "dromologimenes_view")
             {
-                string dromologimenes = "dromologimenes_ekkremotita";
                 aitiseisbtnname = "Αιτήσεις με εκκρεμότητα";
                 form1UserControlPanel.Controls.Clear();
-                AitiseisUC allaxthUC = new AitiseisUC(dromologimenes, listaParoxwn, aitiseisbtnname, rights, uname, _id, form1UserControlPanel, model, autoComplete, rememberme, _form, neaAitisiData);
+                AitiseisUC allaxthUC = new AitiseisUC("dromologimenes_ekkremotita", listaParoxwn, aitiseisbtnname, rights, uname, _id, form1UserControlPanel, model, autoComplete, rememberme, _form, neaAitisiData);
                 allaxthUC.Dock = DockStyle.Fill;
                 allaxthUC.BringToFront();
                 form1UserControlPanel.Controls.Add(allaxthUC);

@@ -40,7 +40,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
             usersTreeView.Nodes.Clear();          
 
 
-            MySqlParameter[] parameters = new MySqlParameter[(2)];
+            MySqlParameter[] parameters;
             // Administrators start from parent id 1, which the shown code uses as the whole
             // network; everyone else starts from their own id.
             if (model.admin == "True")
@@ -122,7 +122,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
         public DataTable GetDataFromStoredProcedure(string procedureName, params MySqlParameter[] parameters)
         {           
             DataTable dataTable = new DataTable();
-            DataTable dataTable2 = new DataTable();
             // Opens and closes the shared portal connection on each call; the finally closes it
             // for the next caller even when the procedure fails.
             MySqlConnection connection = dbconnect.portalcommons_conn;
@@ -155,7 +154,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
         public DataTable GetDataFromMasterStoredProcedure(string procedureName, params MySqlParameter[] parameters)
         {
             DataTable dataTable = new DataTable();
-            DataTable dataTable2 = new DataTable();
             // Connection to the master database named by the signed-in user's server and database
             // fields.
             using (MySqlConnection connection = dbconnect.variables_conn(model.masters_server, model.masters_db))
@@ -254,17 +252,17 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
             {
 
                 if (control is TreeView) {
-                    ((TreeView)control).BackColor = this.BackColor;
+                    control.BackColor = this.BackColor;
                 }
 
                 if (control is CustomButton) {
-                    ((CustomButton)control).BackColor = this.BackColor;
-                    ((CustomButton)control).ForeColor = Themes.blackForeColor;
+                    control.BackColor = this.BackColor;
+                    control.ForeColor = Themes.blackForeColor;
                 }
 
 
                 if (control is Syncfusion.Windows.Forms.Tools.AutoLabel) {
-                    ((Syncfusion.Windows.Forms.Tools.AutoLabel)control).ForeColor = Themes.blackForeColor;
+                    control.ForeColor = Themes.blackForeColor;
                 }
 
             }
@@ -291,19 +289,19 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
 
                 if (control is TreeView)
                 {
-                    ((TreeView)control).BackColor = this.BackColor;
+                    control.BackColor = this.BackColor;
                 }
 
                 if (control is CustomButton)
                 {
-                    ((CustomButton)control).BackColor = this.BackColor;
-                    ((CustomButton)control).ForeColor = Themes.whiteForeColor;
+                    control.BackColor = this.BackColor;
+                    control.ForeColor = Themes.whiteForeColor;
                 }
 
 
                 if (control is Syncfusion.Windows.Forms.Tools.AutoLabel)
                 {
-                    ((Syncfusion.Windows.Forms.Tools.AutoLabel)control).ForeColor = Themes.whiteForeColor;
+                    control.ForeColor = Themes.whiteForeColor;
                 }
 
             }

@@ -56,7 +56,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
         void CreateButtonForeachParoxo()
         {
             var panelWidth = 186;
-            int count = 1;
             // Splits on ',' with no trimming, so a name only gets its logo when it matches
             // "Zenith", "Ήρων" or "Φυσικό Αέριο" exactly; any other entry still gets a clickable
             // button, just without an image.
@@ -80,7 +79,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
                     paroxos_button.Image = Properties.Resources.logo_aerioattikis_c;
                     paroxos_button.ImageSize = new Size(225, 180);
                 }
-                count++;
                 paroxos_button.Click += (sender, e) =>
                 {
 
@@ -125,7 +123,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
             // Greek label.
             var dynamicBtn = (SfButton)sender;
             _paroxosData.power_type = dynamicBtn.Tag.ToString();
-            _paroxosData.power_name_gr = dynamicBtn.Text.ToString();
+            _paroxosData.power_name_gr = dynamicBtn.Text;
             // Clearing the host panel swaps this selection screen for the new application form in
             // the main window.
             _form1panel.Controls.Clear();
@@ -147,7 +145,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Paroxoi_selection
                 revmadynamicbtn = new SfButton()
                 {
                     Size = new Size(197, 36),
-                    BackColor = Color.FromArgb(253, 244, 175),
+                    BackColor = Dashboard.yellow,
                     ForeColor = Color.FromArgb(163, 140, 0),
                     Font = new Font("Segoe UI", 12f),
                     Image = Properties.Resources.icons8_electricity_20_1_,

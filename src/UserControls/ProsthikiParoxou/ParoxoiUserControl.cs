@@ -61,7 +61,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
             MySqlCommand cmd = conn.CreateCommand();
             // The id lives in the tooltip set by Init, so reloading the list keeps selection and
             // row identity in step only through that text.
-            string id = listView1.SelectedItems[0].ToolTipText.ToString(); //Get id from toolip
+            string id = listView1.SelectedItems[0].ToolTipText; //Get id from toolip
             cmd.CommandText = "SELECT * FROM paroxoi WHERE id=@id"; //Select provider with the id
             cmd.Parameters.AddWithValue("@id", id);
             var reader = cmd.ExecuteReader();
@@ -69,7 +69,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
             {
                 // Only the exact text "true" checks the box; any other value, including null or
                 // "True" from a different writer, leaves it unchecked.
-                enabledCheck.Checked = reader["enabled"].ToString() == "true" ? true : false;
+                enabledCheck.Checked = reader["enabled"].ToString() == "true";
                 onomaTextBox.Texts = reader["paroxoi_name"].ToString();
             }
             conn.Close();
@@ -111,7 +111,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
             using var conn = new MySqlConnection(Settings.Default.dbinfo);
             conn.Open();
             MySqlCommand cmd = conn.CreateCommand();
-            string id = listView1.SelectedItems[0].ToolTipText.ToString(); //Get id from toolip
+            string id = listView1.SelectedItems[0].ToolTipText; //Get id from toolip
             cmd.CommandText = "UPDATE paroxoi SET paroxoi_name = @name, enabled = @enabled WHERE id=@id";
             cmd.Parameters.AddWithValue("@name", onomaTextBox.Texts);
             cmd.Parameters.AddWithValue("@enabled", enabled);
@@ -144,7 +144,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
             // Both statements run without a transaction, so if the second fails the provider is
             // already gone and its applications keep the old name.
             MySqlCommand cmd = conn.CreateCommand();
-            string id = listView1.SelectedItems[0].ToolTipText.ToString(); //Get id from toolip
+            string id = listView1.SelectedItems[0].ToolTipText; //Get id from toolip
             cmd.CommandText = "DELETE FROM paroxoi WHERE id=@id";
             cmd.Parameters.AddWithValue("@id", id);
             cmd.ExecuteNonQuery();
@@ -212,7 +212,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.ProsthikiParoxou
         {
             if(enabledCheck.Checked)
             {
-                enabledCheck.ForeColor = System.Drawing.Color.FromArgb(255, 120, 47);
+                enabledCheck.ForeColor = Dashboard.darkOrange;
             }
             else
             {
