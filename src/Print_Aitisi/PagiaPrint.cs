@@ -243,14 +243,14 @@ namespace Ext_Partenrs_TopNav_Demo.Print_Aitisi
 
                 if (_paroxosData.power_type == "aerio")
                 {
-                    SetFieldText("HKASP", _paroxosData.airithmos_paroxis);
+                    SetFieldText("HKASP", _paroxosData.arithmos_paroxis);
                     SetFieldText("Katigoria Timologisis", _paroxosData.tiposparoxis);
                     SetFieldText("Arithmos Parochis", "");
                     SetFieldText("Typos Paroxis", "");
                 }
                 else
                 {
-                    SetFieldText("Arithmos Parochis", _paroxosData.airithmos_paroxis);
+                    SetFieldText("Arithmos Parochis", _paroxosData.arithmos_paroxis);
                     SetFieldText("Typos Paroxis", _paroxosData.tiposparoxis);
                     SetFieldText("HKASP", "");
                     SetFieldText("Katigoria Timologisis", "");

@@ -62,7 +62,7 @@ namespace Ext_Partenrs_TopNav_Demo.Tests
         [Fact]
         public void For_gas_the_supply_number_goes_to_HKASP_and_not_to_the_electricity_field()
         {
-            var data = new neaAitisiData { power_type = "aerio", airithmos_paroxis = "HK-555", tiposparoxis = "Οικιακή Θέρμανση" };
+            var data = new neaAitisiData { power_type = "aerio", arithmos_paroxis = "HK-555", tiposparoxis = "Οικιακή Θέρμανση" };
             Ui.Run(() => new PagiaPrint(data, "01/02/2026", "Πειραιάς").Close());
             string text = Poppler("pdftotext", "-layout PDF -");
             Assert.Equal("HK-555", ValueBeside(text, "HKASP"));

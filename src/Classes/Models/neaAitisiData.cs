@@ -198,7 +198,7 @@ namespace Ext_Partenrs_TopNav_Demo.Classes.Models
             get;
             set;
         }
-        public string airithmos_paroxis
+        public string arithmos_paroxis
         {
             get;
             set;
@@ -710,7 +710,7 @@ namespace Ext_Partenrs_TopNav_Demo.Classes.Models
             get;
             set;
         }
-        public string epibebaiwsi_allagxis_xristi
+        public string epibebaiwsi_allagis_xristi
         {
             get;
             set;

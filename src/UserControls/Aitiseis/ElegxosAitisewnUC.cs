@@ -205,11 +205,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 // Loop through the results
                 while (dataReader.Read())
                 {
-                    neaAitisiData.airithmos_paroxis = dataReader["arithmos_paroxis"].ToString();
+                    neaAitisiData.arithmos_paroxis = dataReader["arithmos_paroxis"].ToString();
                     neaAitisiData.diadoxos = dataReader["diadoxos"].ToString();
                     neaAitisiData.ananewseis = dataReader["ananewseis"].ToString();
                     neaAitisiData.tiposparoxis = dataReader["typos_paroxis"].ToString();
-                    neaAitisiData.epibebaiwsi_allagxis_xristi = dataReader["misthwthrio"].ToString();
+                    neaAitisiData.epibebaiwsi_allagis_xristi = dataReader["misthwthrio"].ToString();
                     neaAitisiData.typos_energopoihshs = dataReader["typos_energopoihshs"].ToString();
                     neaAitisiData.pagia = dataReader["pagia_entolh"].ToString();
                     neaAitisiData.agent = dataReader["agent_app_id"].ToString();
@@ -233,7 +233,6 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                     neaAitisiData.send_application = dataReader["send_application"].ToString();
                     neaAitisiData.checker_reserve = dataReader["checker_reserve"].ToString();
                     neaAitisiData.applier_reserve = dataReader["applier_reserve"].ToString();
-                    neaAitisiData.checker_reserve = dataReader["checker_reserve"].ToString();
                     neaAitisiData.reserve_date = FormatDate(dataReader["reserve_date"]);
                     neaAitisiData.apply_date = FormatDate(dataReader["apply_date"]);
                     neaAitisiData.date = FormatDate(dataReader["date"]);
@@ -424,7 +423,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
 
         private void FillTextBoxesfromModel()
         {
-            arithmos_paroxis_TextBox.Text = neaAitisiData.airithmos_paroxis;
+            arithmos_paroxis_TextBox.Text = neaAitisiData.arithmos_paroxis;
             diadoxos_Textbox.Text = neaAitisiData.diadoxos;
             ananewsi_Textbox.Text = neaAitisiData.ananewseis;
             // Setting Text on a combo box shows the stored value even when it is not among the
@@ -432,7 +431,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             // an item.
             typos_paroxis_comboBox.Text = neaAitisiData.tiposparoxis;
             typos_energopoihshs_comboBox.Text = neaAitisiData.typos_energopoihshs;
-            epibebaiwsi_allagis_xristi_Textbox.Text = neaAitisiData.epibebaiwsi_allagxis_xristi;
+            epibebaiwsi_allagis_xristi_Textbox.Text = neaAitisiData.epibebaiwsi_allagis_xristi;
             // Any value other than "yes", including empty or null, selects the "no" toggle.
             if (neaAitisiData.pagia == "yes")
             {
@@ -443,7 +442,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
                 pagia_oxi_toggle.Checked = true;
             }
 
-            // The link box is filled from airithmos_paroxis.
+            // The link box is filled from arithmos_paroxis.
             master_agent_comboBox.Text = neaAitisiData.master_agent;
             agent_comboBox.Text = neaAitisiData.agent;
             epwnimia_pelati_Textbox.Text = neaAitisiData.epwnymia;
@@ -462,7 +461,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Aitiseis
             paketo_sindesis_comboBox.Text = neaAitisiData.programma;
             project_comboBox.Text = neaAitisiData.project;
             sxolia_sinergati_Textbox.Text = neaAitisiData.comments_user;
-            copy_link_Textbox.Text = neaAitisiData.airithmos_paroxis;
+            copy_link_Textbox.Text = neaAitisiData.arithmos_paroxis;
             xristis_Textbox.Text = neaAitisiData.checker_reserve;
             imerominia_Textbox.Text = neaAitisiData.reserve_date;
             status_comboBox.Text = neaAitisiData.status;

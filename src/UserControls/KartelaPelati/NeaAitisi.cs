@@ -83,7 +83,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             _paroxosData.pagia_epwnymia = pagiaEpwnymiaTextbox.Texts;
             _paroxosData.trapeza = trapezaTextbox.Texts;
             _paroxosData.iban = ibanTextbox.Texts;
-            _paroxosData.airithmos_paroxis = arithmosParoxisTextbox.Texts;
+            _paroxosData.arithmos_paroxis = arithmosParoxisTextbox.Texts;
             _paroxosData.tiposparoxis = typosParoxisTextbox.Texts;
             _paroxosData.diefthinsi_paroxis = diefthinsiParoxisTextbox.Texts;
             _paroxosData.poliparoxis = poliParoxisTextbox.Texts;
@@ -136,7 +136,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 command2.Parameters.AddWithValue("@IdPelati", _paroxosData.id_pelati);
                 command2.Parameters.AddWithValue("@Epwnymia", _paroxosData.epwnymia);
                 command2.Parameters.AddWithValue("@Email", _paroxosData.email);
-                command2.Parameters.AddWithValue("@ArithmosParoxis", _paroxosData.airithmos_paroxis);
+                command2.Parameters.AddWithValue("@ArithmosParoxis", _paroxosData.arithmos_paroxis);
                 command2.Parameters.AddWithValue("@TyposParoxis", _paroxosData.tiposparoxis);
                 command2.Parameters.AddWithValue("@Date", now);
                 command2.ExecuteNonQuery();
