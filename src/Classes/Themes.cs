@@ -457,19 +457,19 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                     {
                         if (item2 is FlowLayoutPanel flow)
                         {
-                            foreach (Control label2 in flow.Controls)
+                            foreach (Control flowControl in flow.Controls)
                             {
-                                if (label2 is Syncfusion.Windows.Forms.Tools.AutoLabel autolabel)
+                                if (flowControl is Syncfusion.Windows.Forms.Tools.AutoLabel autolabel)
                                 {
                                     autolabel.ForeColor = whiteForeColor;
                                 
                                 }
-                                if (label2 is Label labe1)
+                                if (flowControl is Label flowLabel)
                                 {
-                                    labe1.ForeColor = whiteForeColor;
+                                    flowLabel.ForeColor = whiteForeColor;
                                 
                                 }
-                                if (label2 is ComboBox combobox)
+                                if (flowControl is ComboBox combobox)
                                 {
                                     combobox.ForeColor = whiteForeColor;
                                     combobox.BackColor = darkFormNormalBg;
@@ -1279,19 +1279,19 @@ namespace Ext_Partenrs_TopNav_Demo.Classes
                     {
                         if (item2 is FlowLayoutPanel flow)
                         {
-                            foreach (Control label2 in flow.Controls)
+                            foreach (Control flowControl in flow.Controls)
                             {
-                                if (label2 is Syncfusion.Windows.Forms.Tools.AutoLabel autolabel)
+                                if (flowControl is Syncfusion.Windows.Forms.Tools.AutoLabel autolabel)
                                 {
                                     autolabel.ForeColor = blackForeColor;
 
                                 }
-                                if (label2 is Label labe1)
+                                if (flowControl is Label flowLabel)
                                 {
-                                    labe1.ForeColor = blackForeColor;
+                                    flowLabel.ForeColor = blackForeColor;
 
                                 }
-                                if (label2 is ComboBox combobox)
+                                if (flowControl is ComboBox combobox)
                                 {
                                     combobox.ForeColor = blackForeColor;
                                     combobox.BackColor = lightItemNormalBg;
