@@ -12,10 +12,10 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
     public class EditPelatiDialog : Form
     {
         private ListView listview1;
-        private CustomButton editbutton11;
-        private CustomTextbox epwnTextbox11;
-        private CustomTextbox tilTextBox11;
-        private CustomTextbox afmTextBox11;
+        private CustomButton kartelaEditButton;
+        private CustomTextbox kartelaEpwnymiaTextbox;
+        private CustomTextbox kartelaTilefwnoTextbox;
+        private CustomTextbox kartelaAfmTextbox;
 
 
         private void cancelButton_Click(object sender, EventArgs e)
@@ -23,9 +23,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
         }
 
 
-        string onomaTextBox;
-        string tilefwnoTextBox;
-        string afmTextBox;
+        string epwnymia;
+        string tilefwno;
+        string afm;
         string id;
         string rights;
         string username;
@@ -39,13 +39,13 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             cancelButton.DialogResult = DialogResult.Cancel;
             _model = model;
             listview1 = listView;
-            editbutton11 = editbutton1;
-            epwnTextbox11 = epwnTextBox1;
-            tilTextBox11 = tilTextBox1;
-            afmTextBox11 = afmTextBox1;
-            onomaTextBox = epwnymiaTextbox;
-            tilefwnoTextBox = tilTextbox;
-            afmTextBox = AFMTextbox;
+            kartelaEditButton = editbutton1;
+            kartelaEpwnymiaTextbox = epwnTextBox1;
+            kartelaTilefwnoTextbox = tilTextBox1;
+            kartelaAfmTextbox = afmTextBox1;
+            epwnymia = epwnymiaTextbox;
+            tilefwno = tilTextbox;
+            afm = AFMTextbox;
             id = ID;
             rights = rghts;
             username = uname;
@@ -56,9 +56,9 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
 
         private void SetTextboxesText()
         {
-            epwnymiaTextBox.Texts = onomaTextBox;
-            tilefwnoTextbox.Texts = tilefwnoTextBox;
-            afmTextbox.Texts = afmTextBox;
+            epwnymiaTextBox.Texts = epwnymia;
+            tilefwnoTextbox.Texts = tilefwno;
+            afmTextbox.Texts = afm;
         }
 
         private void updateButton_Click(object sender, EventArgs e)
@@ -107,11 +107,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             finally
             {
                 k.Init(listview1);
-                editbutton11.Enabled = false;
-                editbutton11.BackColor = Color.DimGray;
-                epwnTextbox11.Texts = "";
-                tilTextBox11.Texts = "";
-                afmTextBox11.Texts = "";
+                kartelaEditButton.Enabled = false;
+                kartelaEditButton.BackColor = Color.DimGray;
+                kartelaEpwnymiaTextbox.Texts = "";
+                kartelaTilefwnoTextbox.Texts = "";
+                kartelaAfmTextbox.Texts = "";
             }
         }
 
@@ -144,11 +144,11 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             finally
             {
                 k.Init(listview1);
-                editbutton11.Enabled = false;
-                editbutton11.BackColor = Color.DimGray;
-                epwnTextbox11.Texts = "";
-                tilTextBox11.Texts = "";
-                afmTextBox11.Texts = "";
+                kartelaEditButton.Enabled = false;
+                kartelaEditButton.BackColor = Color.DimGray;
+                kartelaEpwnymiaTextbox.Texts = "";
+                kartelaTilefwnoTextbox.Texts = "";
+                kartelaAfmTextbox.Texts = "";
             }
         }
 
