@@ -84,7 +84,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes
 
 
             MySqlConnection conn;
-            string loggedinuser;
+            string rights;
             conn = new MySqlConnection(Ext_Partenrs_TopNav_Demo.Properties.Settings.Default.dbinfo);
 
             try
@@ -93,12 +93,12 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Xristes
                 {
                     conn.Open();
                 }
-                loggedinuser = rightscomboBox.Text.ToLower();
+                rights = rightscomboBox.Text.ToLower();
 
                 MySqlCommand command = new MySqlCommand("INSERT INTO users (username, passwords, rights, enabled, onoma, epwnymo, tilefwno, email) VALUES (@username, @passwords, @rights, @enabled, @onoma, @epwnymo, @tilefwno, @email)", conn);
                 command.Parameters.AddWithValue("@username", usernameTextBox.Texts);
                 command.Parameters.AddWithValue("@passwords", HashPassword(passwordTextBox.Texts));
-                command.Parameters.AddWithValue("@rights", loggedinuser);
+                command.Parameters.AddWithValue("@rights", rights);
                 command.Parameters.AddWithValue("@enabled", enab);
                 command.Parameters.AddWithValue("@onoma", onomatextBox.Texts);
                 command.Parameters.AddWithValue("@epwnymo", epwnymoTextbox.Texts);
