@@ -300,34 +300,34 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
             // ==========================================
             KartelaPelatiUC kpucobj = new KartelaPelatiUC(rights, username, form1UserControlPanel, this.model1);  // φέρνω το listview της αρχικής οθόνης
             // The connection string comes from the application setting dbinfo.
-            using MySqlConnection connection2 = new MySqlConnection(Ext_Partenrs_TopNav_Demo.Properties.Settings.Default.dbinfo);
+            using MySqlConnection connection = new MySqlConnection(Ext_Partenrs_TopNav_Demo.Properties.Settings.Default.dbinfo);
             try
             {
                 // A newly created connection starts Closed, so this branch always opens it here.
-                if (connection2.State == ConnectionState.Closed)
+                if (connection.State == ConnectionState.Closed)
                 {
-                    connection2.Open();
+                    connection.Open();
                 }
 
                 // The tax office value is bound through @InputText, not @doy. This name must stay
                 // the same as the one added for doytextBox below, or the insert has no value for
                 // that column.
-                MySqlCommand command2 = new MySqlCommand("INSERT INTO eggrafes (epwnymia, diefthinsi, tk, poli, adt, afm, doy, tilefwno, kinito, email) VALUES (@epwnymia, @diefthinsi, @tk, @poli, @adt, @afm, @InputText, @tilefwno, @kinito, @email)", connection2);
+                MySqlCommand command = new MySqlCommand("INSERT INTO eggrafes (epwnymia, diefthinsi, tk, poli, adt, afm, doy, tilefwno, kinito, email) VALUES (@epwnymia, @diefthinsi, @tk, @poli, @adt, @afm, @InputText, @tilefwno, @kinito, @email)", connection);
                 // Values go in as parameters, so quotes or other SQL characters in the typed text
                 // stay part of the data and are not read as SQL.
-                command2.Parameters.AddWithValue("@epwnymia", epwnymiatextBox.Texts);
-                command2.Parameters.AddWithValue("@diefthinsi", diefthinsitextBox.Texts);
-                command2.Parameters.AddWithValue("@tk", tktextBox.Texts);
-                command2.Parameters.AddWithValue("@poli", politextBox.Texts);
-                command2.Parameters.AddWithValue("@adt", adttextBox.Texts);
-                command2.Parameters.AddWithValue("@afm", afmtextBox.Texts);
-                command2.Parameters.AddWithValue("@InputText", doytextBox.Texts);
-                command2.Parameters.AddWithValue("@tilefwno", tilefwnotextBox.Texts);
-                command2.Parameters.AddWithValue("@kinito", kinitotextBox.Texts);
-                command2.Parameters.AddWithValue("@email", emailtextBox.Texts);
-                command2.ExecuteNonQuery();
+                command.Parameters.AddWithValue("@epwnymia", epwnymiatextBox.Texts);
+                command.Parameters.AddWithValue("@diefthinsi", diefthinsitextBox.Texts);
+                command.Parameters.AddWithValue("@tk", tktextBox.Texts);
+                command.Parameters.AddWithValue("@poli", politextBox.Texts);
+                command.Parameters.AddWithValue("@adt", adttextBox.Texts);
+                command.Parameters.AddWithValue("@afm", afmtextBox.Texts);
+                command.Parameters.AddWithValue("@InputText", doytextBox.Texts);
+                command.Parameters.AddWithValue("@tilefwno", tilefwnotextBox.Texts);
+                command.Parameters.AddWithValue("@kinito", kinitotextBox.Texts);
+                command.Parameters.AddWithValue("@email", emailtextBox.Texts);
+                command.ExecuteNonQuery();
 
-                connection2.Close();
+                connection.Close();
 
                 MessageBox.Show("Επιτυχής προσθήκη πελάτη.");
                 // The list handed to the constructor is passed on, so the screen's own list is
@@ -337,10 +337,10 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.KartelaPelati
                 // after the list refresh, so the refresh is not tied to a disposed panel.
                 panelpanel.Dispose();
             }
-            catch (Exception ex3)
+            catch (Exception ex)
             {
                 // A failed insert keeps the screen open with what was entered.
-                MessageBox.Show("Αδυναμία σύνδεσης με τον server." + ex3.Message);
+                MessageBox.Show("Αδυναμία σύνδεσης με τον server." + ex.Message);
             }
         }
 
