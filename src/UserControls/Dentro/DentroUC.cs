@@ -41,7 +41,7 @@ namespace Ext_Partenrs_TopNav_Demo.UserControls.Dentro
 
 
             MySqlParameter[] parameters;
-            // Administrators start from parent id 1, which the shown code uses as the whole
+            // Administrators start from parent id 1, which stands for the whole
             // network; everyone else starts from their own id.
             if (model.admin == "True")
             {
